@@ -1,0 +1,47 @@
+using System;
+using System.Data.SqlClient;
+using fentelor.sehr.comm;
+using fentelor.sehr.client.comm.PrideviaDataSetTableAdapters;
+using System.Threading;
+
+
+namespace fentelor.sehr.client.comm
+{
+    /// <summary>
+    /// Writes one audit or system log row per call; any failure is rethrown as EHRException
+    /// carrying the underlying message.
+    /// </summary>
+    public sealed class SystemLog
+    {
+        /// <summary>
+        /// 记录系统日志
+        /// </summary>
+        /// <param name="nCatalog">分类(1医疗行为日志,2安全事件日志,3系统操作日志,4系统日志)</param>
+        /// <param name="nType">类别</param>
+        /// <param name="strPatientID">患者编码UUID</param>
+        /// <param name="strEventNo">事件编号(住院号、门诊号)</param>
+        /// <param name="strDesc">描述</param>
+        public static void WriteLog( int nCatalog, int nType, string strPatientID, string strEventNo, string strDesc )
+        {
+            try
+            {
+                // Sleeping a millisecond makes two back-to-back calls on this thread get different
+                // timestamps, since the key below has millisecond resolution.
+                Thread.Sleep(1);
+
+                PrideviaDataSet.PRIDEVIA_SYSTEM_LOGDataTable logTable = new PrideviaDataSet.PRIDEVIA_SYSTEM_LOGDataTable();
+                // The timestamp is a 17-character sortable string, e.g. 20240105093015123 for
+                // 09:30:15.123 local time.
+                logTable.AddPRIDEVIA_SYSTEM_LOGRow( DateTime.Now.ToString( "yyyyMMddHHmmssfff" ), nCatalog, nType, strPatientID, strEventNo, strDesc );
+
+                PRIDEVIA_SYSTEM_LOGTableAdapter adapter = new PRIDEVIA_SYSTEM_LOGTableAdapter();
+                // The row is in Added state, so Update inserts it.
+                adapter.Update( logTable );
+            }
+            catch(Exception e)
+            {
+                throw new EHRException( "保存日志信息出错\n Message = " + e.Message );
+            }
+        }
+    }
+}
