@@ -43,7 +43,8 @@ namespace fentelor.sehr.comm
 
 			//是EventLog的日志记录每次写入时长度限制在32767
 			//所以如果日志描述大于32766字节，则需要分次写入
-			for (int i=0;i<=m_strDesc.Length/nSubLen;i++)
+			int nCount=m_strDesc.Length/nSubLen;
+			for (int i=0;i<=nCount;i++)
 			{
 				if (nIndex+nSubLen > m_strDesc.Length)
 				{
