@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 
 using mshtml;
 
+using pridevia.task.ehr.create;
 using pridevia.task.ehr.helpers;
 using fentelor.sehr.comm;
 
@@ -204,8 +205,8 @@ namespace pridevia.task.ehr.upload
 			// The timestamp is truncated to the minute, so logs and counters opened within the
 			// same minute share one key.
 			DateTime todayFlag = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
-			this.hLog = new HelperLog(todayFlag, HelperLog.LogType.Year);
-			this.hCount = new HelperCount(todayFlag, HelperCount.LogType.Year);
+			this.hLog = new HelperLog(todayFlag, HelperLog.LogType.Upload);
+			this.hCount = new HelperCount(todayFlag, HelperCount.LogType.Upload);
             folderName = "文件夹:" + this.getFolderName(Assembly.GetExecutingAssembly().Location) + " ";
 
 			hLog.WiterLog(this.folderName, "上传健康档案开始 ");
@@ -530,18 +531,18 @@ namespace pridevia.task.ehr.upload
 								if (strResult.ToLower().StartsWith("ok"))
 								{
 									System.IO.File.Delete(filePath);
-	                                hCount.FileCount(strReportCode, HelperCount.Result.success);
+	                                hCount.FileCount(strReportCode, HelperCount.Result.Success);
 								}
 								else
 								{
 									hLog.WiterLog(strReportCode, this.folderName + " 提交一次" + strReportName + "时返回错误：" + strResult);
-	                                hCount.FileCount(strReportCode, HelperCount.Result.failure);
+	                                hCount.FileCount(strReportCode, HelperCount.Result.Fail);
 								}
 							}
 							catch (Exception ex)
 							{
 	                            hLog.WiterLog(strReportCode, this.folderName + " 提交一次" + strReportName + "时错误：" + ex.Message + " \n filePath=" + filePath);
-	                            hCount.FileCount(strReportCode, HelperCount.Result.failure);
+	                            hCount.FileCount(strReportCode, HelperCount.Result.Fail);
 								// Files are moved to history only after an exception, and only
 								// once their last write time is older than expday days. Files the
 								// server rejects with an error reply stay in the folder.
@@ -838,7 +839,7 @@ namespace pridevia.task.ehr.upload
 		/// <param name="node"></param>
 		private void UploadEhr(XmlNode node)
 		{
-			string[] splitPath = new string[] { "\\" };
+			string[] splitPath = new string[] { "\\", "/" };
 			XmlNodeList xmlXmans;
 			try
 			{
@@ -930,7 +931,7 @@ namespace pridevia.task.ehr.upload
 				return;
 			}
 
-			string[] splitPath = new string[] { "\\" };
+			string[] splitPath = new string[] { "\\", "/" };
 			// 加密文档所需变量
 			string strCredential = "";
 			byte[] AESKey = new byte[16];
@@ -973,7 +974,7 @@ namespace pridevia.task.ehr.upload
 
 			try
 			{
-				string[] arrayPath = filePath.Split(splitPath, StringSplitOptions.RemoveEmptyEntries);
+				string[] arrayPath = filePath.Split(splitPath, StringSplitOptions.None);
 				string strDocType = HelperPath.GetItem(arrayPath, 2);
 				// Path levels are counted from the end. Level 2 is the document-type folder, level
 				// 3 the event-number folder, and level 4 the document-ID folder. event.txt and
@@ -1043,7 +1044,7 @@ namespace pridevia.task.ehr.upload
 				// resubmitted forever.
 				if (result.ToLower().StartsWith("ok") || result.IndexOf("添加健康档案时出错, 记录超过设定值") >= 0)
 				{
-					this.hCount.FileCount(strDocType, HelperCount.Result.success);
+					this.hCount.FileCount(strDocType, HelperCount.Result.Success);
 					if (File.Exists(strDocumentId))
 					{
 						File.Delete(strDocumentId);
@@ -1060,7 +1061,7 @@ namespace pridevia.task.ehr.upload
                         //记录详细日志
                         this.hLog.WiterLog(ER_REGEVENT_FALSE, this.folderName + "提交一份健康档案时返回错误： \n filePath=" + filePath + " \n Message=" + result, strPatientID);
                     }
-					this.hCount.FileCount(strDocType, HelperCount.Result.failure);
+					this.hCount.FileCount(strDocType, HelperCount.Result.Fail);
 					// Documents the server rejects as malformed XML are deleted, along with their
 					// HTML, because resending them cannot succeed.
 					if (result.StartsWith("error:00000:Data at the root level is invalid."))
@@ -1103,7 +1104,7 @@ namespace pridevia.task.ehr.upload
 				hLog.WiterLog(ER_REGEVENT_FALSE, this.folderName + string.Format("路径转病人ID失败 filePath={0}", filePath));
 				return;
 			}
-            string[] splitPath = new string[] { "\\" };
+            string[] splitPath = new string[] { "\\", "/" };
             string strAESKey = "";
 			byte[] AESKey = new byte[16];
             CDataHelper.GenerateKey128(AESKey);
@@ -1114,7 +1115,7 @@ namespace pridevia.task.ehr.upload
 
             try
             {
-                string[] arrayPath = filePath.Split(splitPath, StringSplitOptions.RemoveEmptyEntries);
+                string[] arrayPath = filePath.Split(splitPath, StringSplitOptions.None);
                 // ssid1.txt is looked up in the folder holding xman.xml, one level up from the
                 // file, not in the patient folder that ArchiveFile uses.
                 string strSSIDPath = HelperPath.CutPath(arrayPath, 1) + "ssid1.txt";
@@ -1126,7 +1127,7 @@ namespace pridevia.task.ehr.upload
 
                 if (result.ToLower().StartsWith("ok") || result.IndexOf("更新身份证号时出错, 记录超过设定值") >= 0)
                 {
-                    this.hCount.FileCount("xman.xml", HelperCount.Result.success);
+                    this.hCount.FileCount("xman.xml", HelperCount.Result.Success);
                     if (File.Exists(strDocumentId))
                     {
                         File.Delete(strDocumentId);
@@ -1139,7 +1140,7 @@ namespace pridevia.task.ehr.upload
                         //记录详细日志
                         this.hLog.WiterLog(ER_REGEVENT_FALSE, this.folderName + "提交一份更新身份证信息时返回错误： \n filePath=" + filePath + " \n Message=" + result, strPatientID);
                     }
-                    this.hCount.FileCount("xman.xml", HelperCount.Result.failure);
+                    this.hCount.FileCount("xman.xml", HelperCount.Result.Fail);
                 }
             }
             catch (Exception ex)

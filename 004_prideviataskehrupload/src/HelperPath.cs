@@ -79,11 +79,10 @@ namespace pridevia.task.ehr.upload
         public static string CutPath(string Path, int CutItemNumber)
         {
             string strPath = Path;
-            string[] parts = strPath.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = strPath.Split(separator, StringSplitOptions.None);
             string returnpath = "";
             // Keeps all but the last CutItemNumber segments, each followed by a backslash. For
-            // example, "a\b\c\d\e" cut by 3 gives "a\b\". A leading "\\" or drive separator is not
-            // kept as-is.
+            // example, "a\b\c\d\e" cut by 3 gives "a\b\"; a leading root "\" or "/" stays "\".
             for (int i = 0; i < parts.Length - CutItemNumber; i++)
             {
                 returnpath = returnpath + parts[i] + "\\";
@@ -104,7 +103,7 @@ namespace pridevia.task.ehr.upload
         public static string GetItem(string path, int CutItemNumber)
         {
             string strPath = path;
-            string[] parts = strPath.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = strPath.Split(separator, StringSplitOptions.RemoveEmptyEntries);
             // CutItemNumber counts from the end: 1 is the last segment.
             return parts[parts.Length - CutItemNumber];
         }
@@ -114,7 +113,7 @@ namespace pridevia.task.ehr.upload
             return items[items.Length - CutItemNumber];
         }
 
-        private static string[] separator = { @"\" };
+        private static string[] separator = { @"\", "/" };
 
     }
 }
