@@ -8,11 +8,14 @@ namespace fentelor.sehr.comm
 	public enum EHRError
 	{
 		Unknown = 0,
+		//not an answer's code: the value before a server answer's code is read
+		NoError = -1,
 
 		//以10开头的错误代码
 		XmanIsExist = 10001,
 		XmanIsNotExsit = 10002,
 		XmanPwdIsNull = 10003,
+		IdNoNotSetArchive = 10004,
 
 		//以20开头的错误代码
 		EventIsExist = 20001,
@@ -21,6 +24,8 @@ namespace fentelor.sehr.comm
 
 		//以30开头的错误代码
 		SSIDIsExist = 30001,
+		SSIDNotSet = 30002,
+		SSIDParseError = 30003,
 
 		//以40开头的错误代码
 		XmlSchemaError = 40001,
