@@ -171,8 +171,8 @@ namespace pridevia.task.ehr.create
                     string tmpStatus = htThreadIsUsed[System.Reflection.Assembly.GetExecutingAssembly().Location].ToString();
 
                     DateTime tmpEndTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
-                    hLog = new HelperLog(tmpEndTime, HelperLog.LogType.EveryMinute);
-                    hCount = new HelperCount(tmpEndTime, HelperCount.LogType.EveryMinute);
+                    hLog = new HelperLog(tmpEndTime, HelperLog.LogType.Create);
+                    hCount = new HelperCount(tmpEndTime, HelperCount.LogType.Create);
                     hLog.WiterLog("自动生成健康档案开始 " + folderName, "EndTime:" + EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
                     CreateAll();
                     hLog.WiterLog("自动生成健康档案结束 " + folderName, "EndTime:" + EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
@@ -197,8 +197,8 @@ namespace pridevia.task.ehr.create
             {
                 #region 运行任务
                 DateTime tmpEndTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
-                hLog = new HelperLog(tmpEndTime, HelperLog.LogType.EveryMinute);
-                hCount = new HelperCount(tmpEndTime, HelperCount.LogType.EveryMinute);
+                hLog = new HelperLog(tmpEndTime, HelperLog.LogType.Create);
+                hCount = new HelperCount(tmpEndTime, HelperCount.LogType.Create);
                 hLog.WiterLog("手动生成健康档案开始 " + folderName, "EndTime:" + EndTime.ToString());
                 CreateAll();
                 hLog.WiterLog("手动生成健康档案结束 " + folderName, "EndTime:" + EndTime.ToString());
@@ -624,7 +624,7 @@ namespace pridevia.task.ehr.create
 
                     File.WriteAllText(strPath, resultFileText, Encoding.UTF8);
 
-                    hCount.FileCount(node.Attributes["notes"].Value, HelperCount.Result.succeed);
+                    hCount.FileCount(node.Attributes["notes"].Value, HelperCount.Result.Success);
                 }
                 #endregion
                 #region 重复循环execFile，execSql;
@@ -653,7 +653,7 @@ namespace pridevia.task.ehr.create
             {
                 hLog.WiterLog(ER_CREATE_FALSE, string.Format(folderName + " create.CreateEachFile.ex : {0} \n第{1}个文件:\n XmlNode={2} \n fileName={3} ", ex.Message, failFileCount, node.OuterXml, strPath));
                 failFileCount++;
-                hCount.FileCount(node.Attributes["notes"].Value, HelperCount.Result.failed);
+                hCount.FileCount(node.Attributes["notes"].Value, HelperCount.Result.Fail);
             }
         }
         /// <summary>
