@@ -44,7 +44,7 @@ namespace System.Data.OleDb
 
     public class OleDbCommand : IDisposable
     {
-        readonly SqliteCommand inner;
+        internal readonly SqliteCommand inner;
 
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
@@ -86,6 +86,11 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
         {
             Inner = new SqliteDataAdapter(new SqliteCommand(OleDbConnection.Sql(selectCommandText), selectConnection.Inner));
+        }
+
+        public OleDbDataAdapter(OleDbCommand selectCommand)
+        {
+            Inner = new SqliteDataAdapter(selectCommand.inner);
         }
 
         public bool AcceptChangesDuringFill { get { return Inner.AcceptChangesDuringFill; } set { Inner.AcceptChangesDuringFill = value; } }
