@@ -57,6 +57,8 @@ namespace Tests
         public void Dispose()
         {
             server.Kill();
+            server.WaitForExit();
+            Directory.Delete(dir, true);
         }
 
         string Put(string path, string text)
