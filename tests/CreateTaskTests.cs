@@ -41,7 +41,6 @@ namespace Tests
         {
             System.Web.HttpRuntime.Cache.Remove(file);
             File.WriteAllText(file, "<root>" + xml + "</root>");
-            task.isUpload = false;
             task.Execute();
         }
 
@@ -57,7 +56,7 @@ namespace Tests
             Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"",
                 PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}\\ehr(*).xml\" notes=\"ehr\"/>") +
                 "<sql name=\"patient\" sentence=\"select name from patient\"><rsfile><file path=\"" + work + "\\list.txt\" xslt=\"" + Path.Combine(work, "list.xslt") + "\" notes=\"list\"/></rsfile></sql>"),
-                new EhrCreate());
+                new EhrCreate { isUpload = false });
 
             Assert.Equal("old", File.ReadAllText(Path.Combine(work, "P1", "ehr1.xml")));
             Assert.Contains("<patient><item id=\"P1\" name=\"张三\" /></patient>", File.ReadAllText(Path.Combine(work, "P1", "ehr2.xml")));
@@ -72,7 +71,7 @@ namespace Tests
             Run(settings,
                 Db("runonce=\"false\" unit=\"H\" lastruntime=\"" + start.ToString("yyyy-MM-dd HH:mm:ss") + "\"", PatientFiles("<file path=\"" + work + "\\hourly\\{root/patient/item@id}(*).xml\"/>")) +
                 Db("runonce=\"true\" unit=\"D\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\once\\{root/patient/item@id}(*).xml\"/>")),
-                new EhrCreate());
+                new EhrCreate { isUpload = false });
 
             Assert.Equal(3, Directory.GetFiles(Path.Combine(work, "hourly"), "P1*").Length);
             Assert.Equal(2, Directory.GetFiles(Path.Combine(work, "once")).Length);
@@ -87,13 +86,13 @@ namespace Tests
             Run(settings, Db("name=\"org1\" runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"",
                 "<sql name=\"bad\" sentence=\"select * from missing\"><rowfile><file path=\"" + work + "\\bad.xml\"/></rowfile></sql>" +
                 PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}.xml\" notes=\"ehr\"/><file path=\"" + work + "\\x.xml\" xslt=\"" + work + "/none.xslt\" notes=\"ehr\"/>")),
-                new EhrCreate());
+                new EhrCreate { isUpload = false });
 
             Assert.True(File.Exists(Path.Combine(work, "P2.xml")));
             Assert.False(File.Exists(Path.Combine(work, "x.xml")));
             DataTable log = HelperLog.GetData().Tables[0];
             Assert.Contains(log.Rows.Cast<DataRow>(), r => r["etitle"].ToString() == "生成文件_失败" && r["econtent"].ToString().Contains("select * from missing"));
-            Assert.Contains(log.Rows.Cast<DataRow>(), r => r["etitle"].ToString().StartsWith("手动生成健康档案结束") && (int)(long)r["logtype"] == 1);
+            Assert.Contains(log.Rows.Cast<DataRow>(), r => r["etitle"].ToString().StartsWith("手动生成健康档案结束") && (long)r["logtype"] == 1);
             DataTable counts = HelperCount.GetData().Tables[0];
             Assert.Equal("ehr SUCCESS 2 org1,ehr FAIL 2 org1", string.Join(",", counts.Rows.Cast<DataRow>().Select(r => r["filetype"] + " " + r["resulttype"] + " " + r["filecount"] + " " + r["orgname"])));
         }
@@ -103,9 +102,20 @@ namespace Tests
         {
             Run(settings.Replace(".xml", ".one.xml"), Db("runonce=\"true\" lastruntime=\"2099-01-01 00:00:00\"",
                 "<sql name=\"patient\" sentence=\"select id from patient where id = '{PID}'\"><rowfile><file path=\"" + work + "\\one\\{root/patient/item@id}.xml\"/></rowfile></sql>"),
-                new EhrCreate("P2"));
+                new EhrCreate("P2") { isUpload = false });
 
             Assert.Equal(new[] { "P2.xml" }, Directory.GetFiles(Path.Combine(work, "one")).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void TheScheduledRunHandsOnToTheUploadTask()
+        {
+            Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}.xml\"/>")), new EhrCreate());
+
+            Assert.True(File.Exists(Path.Combine(work, "P1.xml")));
+            DataRow[] rows = HelperLog.GetData().Tables[0].Select();
+            Assert.Contains(rows, r => r["etitle"].ToString().StartsWith("自动生成健康档案结束") && (long)r["logtype"] == 1);
+            Assert.Contains(rows, r => r["econtent"].ToString().StartsWith("上传健康档案开始") && (long)r["logtype"] == 2);
         }
     }
 }
