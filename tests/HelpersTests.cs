@@ -104,6 +104,23 @@ namespace Tests
         }
 
         [Fact]
+        public void TaskDbHelpersCopyRowsAndWriteChangesBack()
+        {
+            pridevia.task.ehr.create.DbHelperOleDb.connectionString = conn;
+            pridevia.task.ehr.create.DbHelperOleDb.ExecuteSql("create table archive (id integer primary key, etitle text)");
+            pridevia.task.ehr.create.DbHelperOleDb.ExecuteSql("insert into pridevia_ui_log (etitle) values ('a')");
+            DataSet copy = pridevia.task.ehr.create.DbHelperOleDb.GetDataSet("select id, etitle from pridevia_ui_log", "archive", true);
+            Assert.True(pridevia.task.ehr.create.DbHelperOleDb.UpDataSet(copy)); // rows filled as added go into the table the set names
+            Assert.Equal("a", pridevia.task.ehr.create.DbHelperOleDb.GetSingle("select etitle from archive"));
+
+            pridevia.task.ehr.upload.DbHelperOleDb.connectionString = conn;
+            DataTable table = pridevia.task.ehr.upload.DbHelperOleDb.GetDataTable("select * from archive", "archive");
+            table.Rows[0]["etitle"] = "b";
+            Assert.True(pridevia.task.ehr.upload.DbHelperOleDb.UpDataTable(table));
+            Assert.Equal(1, pridevia.task.ehr.upload.DbHelperOleDb.ExecuteSql("delete from archive where etitle = 'b'"));
+        }
+
+        [Fact]
         public void SingleModeFindsPatientBySsidWithQuote()
         {
             pridevia.task.ehr.UI.Helpers.DbHelperOleDb.connectionString = conn;
