@@ -110,7 +110,17 @@ namespace Tests
         [Fact]
         public void TheScheduledRunHandsOnToTheUploadTask()
         {
-            Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}.xml\"/>")), new EhrCreate());
+            string upload = typeof(pridevia.task.ehr.upload.EhrUpload).Assembly.Location + ".xml";
+            File.WriteAllText(upload, "<root/>"); // no bureau's key: the upload task logs its start and stops
+            System.Web.HttpRuntime.Cache.Remove(upload);
+            try
+            {
+                Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}.xml\"/>")), new EhrCreate());
+            }
+            finally
+            {
+                System.Web.HttpRuntime.Cache.Remove(upload); // the upload tests write settings of their own
+            }
 
             Assert.True(File.Exists(Path.Combine(work, "P1.xml")));
             DataRow[] rows = HelperLog.GetData().Tables[0].Select();
