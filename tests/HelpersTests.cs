@@ -59,10 +59,10 @@ namespace Tests
         public void DiffTimeSpansMatchingStartAndEndRows()
         {
             PRIDEVIA_UI_LOGTableAdapter ad = new PRIDEVIA_UI_LOGTableAdapter();
-            ad.InsertQuery("生成健康档案开始", "", "", group.AddSeconds(5), "", group, 1);
-            ad.InsertQuery("生成健康档案结束", "", "", group.AddSeconds(95), "", group, 1);
-            ad.InsertQuery("上传", "上传健康档案开始", "", group.AddSeconds(10), "org2", group, 2);
-            ad.InsertQuery("上传", "上传健康档案结束", "", group.AddSeconds(40), "org2", group, 2);
+            ad.InsertQuery("自动生成健康档案开始 文件夹:Debug", "EndTime:2024/03/01 10:00:00", "", group.AddSeconds(5), "", group, 1);
+            ad.InsertQuery("自动生成健康档案结束 文件夹:Debug", "EndTime:2024/03/01 10:00:00", "", group.AddSeconds(95), "", group, 1);
+            ad.InsertQuery("文件夹:Debug ", "上传健康档案开始 ", "", group.AddSeconds(10), "org2", group, 2);
+            ad.InsertQuery("文件夹:Debug ", "上传健康档案结束 ", "", group.AddSeconds(40), "org2", group, 2);
 
             Assert.Equal(TimeSpan.FromSeconds(90), HelperLog.GetDiffTime(group.ToString(), HelperLog.LogType.Create));
             string org;

@@ -326,13 +326,13 @@ namespace pridevia.task.ehr.helpers
                 // changing those messages stops the duration from being found.
                 DataTable dtBegin = db.GetDataTable(
                     String.Format(
-                            @"select groupname,orgname,recodetime as beginTime from pridevia_ui_log where groupname=#{0}#  and econtent like '上传%开始' and logtype={1}",
+                            @"select groupname,orgname,recodetime as beginTime from pridevia_ui_log where groupname=#{0}#  and econtent like '上传%开始%' and logtype={1}",
                             groupTime.ToString(), log_type),
                      "pridevia_ui_log");
 
                 DataTable dtEnd = db.GetDataTable(
                     String.Format(
-                            @"select groupname,recodetime as endTime from pridevia_ui_log where groupname=#{0}# and econtent like '上传%结束' and logtype={1}",
+                            @"select groupname,recodetime as endTime from pridevia_ui_log where groupname=#{0}# and econtent like '上传%结束%' and logtype={1}",
                             groupTime.ToString(), log_type),
                      "pridevia_ui_log");
                 if (dtBegin != null && dtEnd != null)

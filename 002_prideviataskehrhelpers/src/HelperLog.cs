@@ -182,13 +182,13 @@ namespace pridevia.task.ehr.helpers
                 // stored time exactly, to the second.
                 DataTable dtBegin = db.GetDataTable(
                     String.Format(
-                            @"select groupname,recodetime as beginTime from pridevia_ui_log where groupname=#{0}#  and etitle like '生成%开始' and logtype={1}",
+                            @"select groupname,recodetime as beginTime from pridevia_ui_log where groupname=#{0}#  and etitle like '%生成%开始%' and logtype={1}",
                             groupTime.ToString(), log_type),
                      "pridevia_ui_log");
 
                 DataTable dtEnd = db.GetDataTable(
                     String.Format(
-                            @"select groupname,recodetime as endTime from pridevia_ui_log where groupname=#{0}# and etitle like '生成%结束' and logtype={1}",
+                            @"select groupname,recodetime as endTime from pridevia_ui_log where groupname=#{0}# and etitle like '%生成%结束%' and logtype={1}",
                             groupTime.ToString(),log_type),
                      "pridevia_ui_log");
                 if (dtBegin != null && dtEnd != null)
