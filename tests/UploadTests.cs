@@ -19,6 +19,7 @@ namespace Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "upload-" + Guid.NewGuid().ToString("N"));
         readonly Process server;
+        readonly string url;
 
         public UploadTests()
         {
@@ -42,7 +43,7 @@ namespace Tests
                 new SqliteCommand("CREATE TABLE patient (patient_id, ssid, id_no, name, sex, birthday, nation, native, address, post, telphone);" +
                     "INSERT INTO patient VALUES ('P1', 'C001', '330100199001011234', '张三', '1', '1990-01-01', '汉', '杭州', '', '', '');", db).ExecuteNonQuery();
             }
-            string url = "http://127.0.0.1:" + port + "/sehr.service/";
+            url = "http://127.0.0.1:" + port + "/sehr.service/";
             File.WriteAllText(typeof(EhrUpload).Assembly.Location + ".xml", string.Format(@"<root govpublickey='{0}/gov.key' xmanweburl='{1}IXman.asmx' orgweburl='{1}IHealthOrg.asmx'>
   <org code='ORG1' name='一院' user='u1' pwd='p1' username='管理员'>
     <db conn='Data Source={0}/hospital.db' ID2SSIDsql=""SELECT ssid FROM patient WHERE patient_id = '{{patient_id}}'""
@@ -99,6 +100,22 @@ namespace Tests
             Assert.False(File.Exists(dir + "/xman/P1/xman.xml"));
             Assert.Single(Directory.GetFiles(dir + "/history/P3", "ehr*.xml", SearchOption.AllDirectories)); // expired
             Assert.False(File.Exists(dir + "/later/P3/01/E300/0111/ehr3.xml"));
+        }
+
+        [Fact]
+        public void UnreachableServiceMovesExpiredReportToHistory()
+        {
+            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            string settings = typeof(EhrUpload).Assembly.Location + ".xml";
+            File.WriteAllText(settings, File.ReadAllText(settings).Replace(url, "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/sehr.service/"));
+            closed.Stop();
+            File.SetLastWriteTime(Put("/reports/sub/old_report.xml", "<report/>"), DateTime.Now.AddDays(-40));
+
+            new EhrUpload().Execute();
+
+            Assert.Equal("<report/>", File.ReadAllText(dir + "/reporthistory/sub/old_report.xml"));
+            Assert.False(File.Exists(dir + "/reports/sub/old_report.xml"));
         }
     }
 }

@@ -550,7 +550,7 @@ namespace pridevia.task.ehr.upload
 								{
 									this.hLog.WiterLog(strReportCode, this.folderName + "文件过期，试图移动到历史文件夹 file=" + filePath);
 
-									string historyDir = filePath.Replace(rootPath, historyPath).Substring(0, filePath.Replace(rootPath, historyPath).LastIndexOf('\\'));
+									string historyDir = filePath.Replace(rootPath, historyPath).Substring(0, filePath.Replace(rootPath, historyPath).LastIndexOfAny(new[] { '\\', '/' }));
 									if (!Directory.Exists(historyDir))
 									{
 										Directory.CreateDirectory(historyDir);
