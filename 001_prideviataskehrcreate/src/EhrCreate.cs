@@ -884,7 +884,7 @@ namespace pridevia.task.ehr.create
         /// <returns></returns>
         private string getFolderName(string strpath)
         {
-            string[] strarr = strpath.Split('\\');
+            string[] strarr = strpath.Split('\\', '/');
             if (strarr.Length > 2)
             {
                 return strarr[strarr.Length - 2];

@@ -1639,7 +1639,7 @@ namespace pridevia.task.ehr.upload
 
 		private string getFolderName(string strpath)
 		{
-			string[] arrStr = strpath.Split('\\');
+			string[] arrStr = strpath.Split('\\', '/');
 			// The result is the name of the folder holding the assembly. Example:
 			// "C:\a\task\x.dll" gives "task".
 			if (arrStr.Length >= 3)
