@@ -24,10 +24,7 @@ namespace Tests
         public UploadTests()
         {
             Directory.CreateDirectory(dir);
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            int port = FreePort();
             server = Process.Start(new ProcessStartInfo("mono", string.Format("sehr.service.exe {0} \"{1}/server\" \"{1}/gov.key\"", port, dir))
                 { UseShellExecute = false, RedirectStandardOutput = true, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory });
             server.OutputDataReceived += (s, e) => Console.WriteLine(e.Data);
@@ -60,6 +57,15 @@ namespace Tests
             server.Kill();
             server.WaitForExit();
             Directory.Delete(dir, true);
+        }
+
+        static int FreePort()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
         }
 
         string Put(string path, string text)
@@ -105,11 +111,8 @@ namespace Tests
         [Fact]
         public void UnreachableServiceMovesExpiredReportToHistory()
         {
-            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-            closed.Start();
             string settings = typeof(EhrUpload).Assembly.Location + ".xml";
-            File.WriteAllText(settings, File.ReadAllText(settings).Replace(url, "http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port + "/sehr.service/"));
-            closed.Stop();
+            File.WriteAllText(settings, File.ReadAllText(settings).Replace(url, "http://127.0.0.1:" + FreePort() + "/sehr.service/"));
             File.SetLastWriteTime(Put("/reports/sub/old_report.xml", "<report/>"), DateTime.Now.AddDays(-40));
 
             new EhrUpload().Execute();
