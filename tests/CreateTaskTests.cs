@@ -70,11 +70,13 @@ namespace Tests
             DateTime start = DateTime.Now.AddHours(-3).AddMinutes(-1);
             Run(settings,
                 Db("runonce=\"false\" unit=\"H\" lastruntime=\"" + start.ToString("yyyy-MM-dd HH:mm:ss") + "\"", PatientFiles("<file path=\"" + work + "\\hourly\\{root/patient/item@id}(*).xml\"/>")) +
-                Db("runonce=\"true\" unit=\"D\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\once\\{root/patient/item@id}(*).xml\"/>")),
+                Db("runonce=\"true\" unit=\"D\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\once\\{root/patient/item@id}(*).xml\"/>")) +
+                Db("runonce=\"false\" unit=\"D\" lastruntime=\"" + start.AddDays(-2).ToString("yyyy-MM-dd HH:mm:ss") + "\"", PatientFiles("<file path=\"" + work + "\\daily\\{root/patient/item@id}(*).xml\"/>")).Replace("step=\"1\"", "step=\"0\""),
                 new EhrCreate { isUpload = false });
 
             Assert.Equal(3, Directory.GetFiles(Path.Combine(work, "hourly"), "P1*").Length);
             Assert.Equal(2, Directory.GetFiles(Path.Combine(work, "once")).Length);
+            Assert.Equal(2, Directory.GetFiles(Path.Combine(work, "daily"), "P1*").Length); // step 0 runs as step 1
             string saved = File.ReadAllText(settings);
             Assert.Contains("lastruntime=\"" + start.AddHours(3).ToString("yyyy-MM-dd HH:mm:ss") + "\"", saved);
             Assert.Contains("lastruntime=\"2024-03-02 00:00:00\"", saved);
@@ -100,22 +102,29 @@ namespace Tests
         [Fact]
         public void SinglePatientModeWritesOnlyThatPatientsFiles()
         {
-            Run(settings.Replace(".xml", ".one.xml"), Db("runonce=\"true\" lastruntime=\"2099-01-01 00:00:00\"",
-                "<sql name=\"patient\" sentence=\"select id from patient where id = '{PID}'\"><rowfile><file path=\"" + work + "\\one\\{root/patient/item@id}.xml\"/></rowfile></sql>"),
-                new EhrCreate("P2") { isUpload = false });
+            new pridevia.task.ehr.helpers.DbHelperOleDb(hospital).ExecuteSql("INSERT INTO patient VALUES ('O''Neil', '王' || char(16) || '五')");
+            string one = Db("runonce=\"true\" lastruntime=\"2099-01-01 00:00:00\"",
+                "<sql name=\"patient\" sentence=\"select id, name from patient where id = '{PID}'\"><rowfile><file path=\"" + work + "\\one\\{root/patient/item@id}.xml\"/></rowfile></sql>");
+            Run(settings.Replace(".xml", ".one.xml"), one, new EhrCreate("P2") { isUpload = false });
+            Run(settings.Replace(".xml", ".one.xml"), one, new EhrCreate("O'Neil") { isUpload = false });
 
-            Assert.Equal(new[] { "P2.xml" }, Directory.GetFiles(Path.Combine(work, "one")).Select(Path.GetFileName));
+            Assert.Equal(new[] { "O'Neil.xml", "P2.xml" }, Directory.GetFiles(Path.Combine(work, "one")).Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal));
+            Assert.Contains("name=\"王五\"", File.ReadAllText(Path.Combine(work, "one", "O'Neil.xml"))); // a control character is dropped whole
         }
 
         [Fact]
         public void TheScheduledRunHandsOnToTheUploadTask()
         {
             string upload = typeof(pridevia.task.ehr.upload.EhrUpload).Assembly.Location + ".xml";
-            File.WriteAllText(upload, "<root/>"); // no bureau's key: the upload task logs its start and stops
-            System.Web.HttpRuntime.Cache.Remove(upload);
+            EhrCreate task = new EhrCreate();
             try
             {
-                Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}.xml\"/>")), new EhrCreate());
+                File.Delete(upload);
+                System.Web.HttpRuntime.Cache.Remove(upload);
+                Assert.ThrowsAny<Exception>(() => Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\first\\{root/patient/item@id}.xml\"/>")), task));
+                File.WriteAllText(upload, "<root/>"); // no bureau's key: the upload task logs its start and stops
+                System.Web.HttpRuntime.Cache.Remove(upload);
+                Run(settings, Db("runonce=\"true\" lastruntime=\"2024-03-01 00:00:00\"", PatientFiles("<file path=\"" + work + "\\{root/patient/item@id}.xml\"/>")), task); // a failed hand-on doesn't stop the next run
             }
             finally
             {

@@ -199,6 +199,33 @@ namespace pridevia.task.ehr.create
         {
             return GetDataSet(SQLString, TableName, IsRowStateAsAdded).Tables[0];
         }
+
+		/// <summary>
+		/// 执行带参数(?)的查询语句，返回DataTable
+		/// </summary>
+		/// <param name="SQLString">查询语句</param>
+		/// <param name="Values">依次对应每个?的值</param>
+		/// <returns>DataTable</returns>
+		public static DataTable GetDataTable(string SQLString, string TableName, object[] Values)
+		{
+			DataSet ds = new DataSet();
+			using (OleDbConnection connection = new OleDbConnection(connectionString))
+			{
+				connection.Open();
+				using (OleDbCommand cmd = new OleDbCommand(SQLString, connection))
+				{
+					foreach (object value in Values)
+					{
+						cmd.Parameters.AddWithValue("?", value);
+					}
+					using (OleDbDataAdapter command = new OleDbDataAdapter(cmd))
+					{
+						command.Fill(ds, TableName);
+					}
+				}
+			}
+			return ds.Tables[0];
+		}
 		/// <summary>
 		/// 执行数据集更新，返回true和false
 		/// </summary>

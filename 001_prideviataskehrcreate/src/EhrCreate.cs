@@ -168,28 +168,33 @@ namespace pridevia.task.ehr.create
                 if (htThreadIsUsed[System.Reflection.Assembly.GetExecutingAssembly().Location].ToString() == "false")
                 {
                     UpdateUsedStatus("true");
-                    string tmpStatus = htThreadIsUsed[System.Reflection.Assembly.GetExecutingAssembly().Location].ToString();
+                    try
+                    {
+                        string tmpStatus = htThreadIsUsed[System.Reflection.Assembly.GetExecutingAssembly().Location].ToString();
 
-                    DateTime tmpEndTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
-                    hLog = new HelperLog(tmpEndTime, HelperLog.LogType.Create);
-                    hCount = new HelperCount(tmpEndTime, HelperCount.LogType.Create);
-                    hLog.WiterLog("自动生成健康档案开始 " + folderName, "EndTime:" + EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
-                    CreateAll();
-                    hLog.WiterLog("自动生成健康档案结束 " + folderName, "EndTime:" + EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
+                        DateTime tmpEndTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
+                        hLog = new HelperLog(tmpEndTime, HelperLog.LogType.Create);
+                        hCount = new HelperCount(tmpEndTime, HelperCount.LogType.Create);
+                        hLog.WiterLog("自动生成健康档案开始 " + folderName, "EndTime:" + EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
+                        CreateAll();
+                        hLog.WiterLog("自动生成健康档案结束 " + folderName, "EndTime:" + EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
 
-                    string strDLLFileName = "pridevia.task.ehr.upload.dll";
-                    string strEndDLLPath = "";
-                    strEndDLLPath = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("pridevia.task.ehr.create.dll", strDLLFileName);
+                        string strDLLFileName = "pridevia.task.ehr.upload.dll";
+                        string strEndDLLPath = "";
+                        strEndDLLPath = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("pridevia.task.ehr.create.dll", strDLLFileName);
 
-                    object refObj1;
-                    System.Reflection.Assembly ramAssembly = System.Reflection.Assembly.LoadFile(strEndDLLPath);
-                    Type typeLoadClass = ramAssembly.GetType("pridevia.task.ehr.upload.EhrUpload", true);
-                    System.Reflection.MethodInfo myMethodInfo = typeLoadClass.GetMethod("Execute");
-                    object[] myParams = new object[] { };
-                    refObj1 = ramAssembly.CreateInstance("pridevia.task.ehr.upload.EhrUpload");
-                    myMethodInfo.Invoke(refObj1, myParams);
-
-                    UpdateUsedStatus("false");
+                        object refObj1;
+                        System.Reflection.Assembly ramAssembly = System.Reflection.Assembly.LoadFile(strEndDLLPath);
+                        Type typeLoadClass = ramAssembly.GetType("pridevia.task.ehr.upload.EhrUpload", true);
+                        System.Reflection.MethodInfo myMethodInfo = typeLoadClass.GetMethod("Execute");
+                        object[] myParams = new object[] { };
+                        refObj1 = ramAssembly.CreateInstance("pridevia.task.ehr.upload.EhrUpload");
+                        myMethodInfo.Invoke(refObj1, myParams);
+                    }
+                    finally
+                    {
+                        UpdateUsedStatus("false");
+                    }
                 }
                 #endregion
             }
@@ -219,7 +224,9 @@ namespace pridevia.task.ehr.create
                 XmlNodeList nodes = xmlConfig.SelectNodes("/root/db");
                 foreach (XmlNode node in nodes)
                 {
-                    CreateEachDb(xmlConfig, node);
+                    while (CreateEachDb(xmlConfig, node))
+                    {
+                    }
                 }
             }
             catch (Exception ex)
@@ -299,7 +306,7 @@ namespace pridevia.task.ehr.create
                     xmlAttr.Value = "1";
                     xmlNode.Attributes.Append(xmlAttr);
                 }
-                if (intStep < 0)
+                if (intStep <= 0)
                 {
                     xmlNode.Attributes["step"].Value = "1";
                 }
@@ -384,8 +391,10 @@ namespace pridevia.task.ehr.create
         /// </summary>
         /// <param name="xmlConfig">原始doc</param>
         /// <param name="node">DB节点</param>
-        private void CreateEachDb(XmlDocument xmlConfig, XmlNode node)
+        /// <returns>是否要接着运行下一次</returns>
+        private bool CreateEachDb(XmlDocument xmlConfig, XmlNode node)
         {
+            bool runAgain = false;
             try
             {
 
@@ -428,7 +437,7 @@ namespace pridevia.task.ehr.create
                     default:
                         dtRun = dtRun.AddDays(intStep);
                         XmlAttribute xmlAttr = xmlConfig.CreateAttribute("unit");
-                        xmlAttr.Value = DateTime.Now.ToString("D");
+                        xmlAttr.Value = "D";
                         node.Attributes.Append(xmlAttr);
                         Config = xmlConfig;
                         break;
@@ -485,7 +494,7 @@ namespace pridevia.task.ehr.create
                         Config = xmlConfig;
                         if (strRunonce.ToLower() != "t" && strRunonce.ToLower() != "true" && !IsSingleMode)
                         {
-                            CreateEachDb(xmlConfig, node);
+                            runAgain = true;
                         }
                     }
                     #endregion
@@ -496,39 +505,61 @@ namespace pridevia.task.ehr.create
             {
                 hLog.WiterLog(ER_CREATE_FALSE, folderName + " create.CreateEachDb.ex：" + ex.Message + " \n 数据库=" + DbHelperOleDb.connectionString + " \n XmlNode=" + node.OuterXml);
             }
+            return runAgain;
         }
         /// <summary>
         /// 返回替换结果的值{@name}
         /// </summary>
         /// <param name="str"></param>
         /// <param name="node"></param>
+        /// <param name="values">SQL的参数值：不为null时每个{...}(连同包围它的'或#)换成?，其值依次加入values</param>
         /// <returns></returns>
-        private string GetParam(string str, XmlNode node)
+        private string GetParam(string str, XmlNode node, ArrayList values = null)
         {
             string strResult = str;
+            int intFrom = 0;//已替换的值不再查找{...}
             while (true)
             {
-                int intStart = str.IndexOf("{");
-                int intEnd = str.IndexOf("}");
+                int intStart = str.IndexOf("{", intFrom);
+                int intEnd = str.IndexOf("}", intFrom);
                 if (intStart >= 0 && intEnd > intStart)
                 {
                     string strParam = str.Substring(intStart + 1, intEnd - intStart - 1);
                     string[] strParamArr = strParam.Split('@');
+                    string strValue;
                     if (strParamArr.Length == 1)
                     {
                         if (strParamArr[0] == "PID")//患者ID
                         {
-                            strResult = str.Substring(0, intStart) + m_pid + str.Substring(intEnd + 1, str.Length - intEnd - 1);
+                            strValue = m_pid ?? "";
                         }
                         else
                         {
-                            strResult = str.Substring(0, intStart) + node.SelectSingleNode(strParamArr[0]).Value.Trim() + str.Substring(intEnd + 1, str.Length - intEnd - 1);
+                            strValue = node.SelectSingleNode(strParamArr[0]).Value.Trim();
                         }
                     }
                     else if (strParamArr.Length == 2)
                     {
-                        strResult = str.Substring(0, intStart) + node.SelectSingleNode(strParamArr[0]).Attributes[strParamArr[1]].Value.Trim() + str.Substring(intEnd + 1, str.Length - intEnd - 1);
+                        strValue = node.SelectSingleNode(strParamArr[0]).Attributes[strParamArr[1]].Value.Trim();
                     }
+                    else
+                    {
+                        //不是参数，原样保留
+                        intFrom = intEnd + 1;
+                        continue;
+                    }
+                    if (values != null)
+                    {
+                        values.Add(strValue);
+                        if (intStart > 0 && intEnd + 1 < str.Length && "'#".IndexOf(str[intStart - 1]) >= 0 && str[intEnd + 1] == str[intStart - 1])
+                        {
+                            intStart--;
+                            intEnd++;
+                        }
+                        strValue = "?";
+                    }
+                    strResult = str.Substring(0, intStart) + strValue + str.Substring(intEnd + 1, str.Length - intEnd - 1);
+                    intFrom = intStart + strValue.Length;
                     str = strResult;
                 }
                 else
@@ -616,8 +647,8 @@ namespace pridevia.task.ehr.create
 
                 if (!string.IsNullOrEmpty(strPath))
                 {
-                    string Fpath = strPath.Substring(0, strPath.LastIndexOf('\\'));
-                    if (!Directory.Exists(Fpath))
+                    string Fpath = strPath.Substring(0, Math.Max(strPath.LastIndexOfAny(new char[] { '\\', '/' }), 0));
+                    if (Fpath != "" && !Directory.Exists(Fpath))
                     {
                         Directory.CreateDirectory(Fpath);
                     }
@@ -691,8 +722,9 @@ namespace pridevia.task.ehr.create
                 XmlNodeList xmlRowSubList = node.SelectNodes("sql");
                 strSentence = (node.Attributes["sentence"].Value);
                 //参数替换
-                strSentence = GetParam(strSentence, xmlTmp);
-                DataTable myDataTable = DbHelperOleDb.GetDataTable(strSentence, node.Attributes["name"].Value);
+                ArrayList sqlValues = new ArrayList();
+                strSentence = GetParam(strSentence, xmlTmp, sqlValues);
+                DataTable myDataTable = DbHelperOleDb.GetDataTable(strSentence, node.Attributes["name"].Value, sqlValues.ToArray());
                 if (xmlRecordMeasurementList.Count > 0)
                 {
                     XmlElement xmlItemSet = xmlTmp.CreateElement(node.Attributes["name"].Value);

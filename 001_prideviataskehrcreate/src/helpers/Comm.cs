@@ -12,7 +12,7 @@ namespace pridevia.task.ehr.create.helpers
         /// <returns></returns>
         internal static string FixSpecialChar(string value)
         {
-            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"&#x\w;?", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"&#x[0-9a-f]+;?", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             value = regex.Replace(value, "");
             return value;
         }
