@@ -52,9 +52,11 @@ namespace fentelor.sehr.comm
 				}
 				string strWrite=m_strDesc.Substring(nIndex,nSubLen);
 				//打开日志对象
-				EventLog log=new EventLog("Application",
-					".",s_strAppName);
-				log.WriteEntry(strWrite,m_type,0,0,m_byteData);
+				using (EventLog log=new EventLog("Application",
+					".",s_strAppName))
+				{
+					log.WriteEntry(strWrite,m_type,0,0,m_byteData);
+				}
 				nIndex += nSubLen;
 			}
 		}
