@@ -5,6 +5,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Text;
+using fentelor.sehr.comm;
 using Mono.Data.Sqlite;
 using pridevia.task.ehr.upload;
 using Xunit;
@@ -34,12 +36,8 @@ namespace Tests
             string log = "Data Source=" + dir + "/log.db";
             pridevia.task.ehr.helpers.Properties.Settings.Default["PRIDEVIA_UI_LOGConnectionString"] = log;
             new pridevia.task.ehr.helpers.DbHelperOleDb(log).ExecuteSql(File.ReadAllText("PRIDEVIA_UI_LOG.sql"));
-            using (SqliteConnection db = new SqliteConnection("Data Source=" + dir + "/hospital.db"))
-            {
-                db.Open();
-                new SqliteCommand("CREATE TABLE patient (patient_id, ssid, id_no, name, sex, birthday, nation, native, address, post, telphone);" +
-                    "INSERT INTO patient VALUES ('P1', 'C001', '330100199001011234', '张三', '1', '1990-01-01', '汉', '杭州', '', '', '');", db).ExecuteNonQuery();
-            }
+            Hospital("CREATE TABLE patient (patient_id, ssid, id_no, name, sex, birthday, nation, native, address, post, telphone);" +
+                "INSERT INTO patient VALUES ('P1', 'C001', '330100199001011234', '张三', '1', '1990-01-01', '汉', '杭州', '', '', '');");
             url = "http://127.0.0.1:" + port + "/sehr.service/";
             File.WriteAllText(typeof(EhrUpload).Assembly.Location + ".xml", string.Format(@"<root govpublickey='{0}/gov.key' xmanweburl='{1}IXman.asmx' orgweburl='{1}IHealthOrg.asmx'>
   <org code='ORG1' name='一院' user='u1' pwd='p1' username='管理员'>
@@ -66,6 +64,26 @@ namespace Tests
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
             return port;
+        }
+
+        void Hospital(string sql)
+        {
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + dir + "/hospital.db"))
+            {
+                db.Open();
+                new SqliteCommand(sql, db).ExecuteNonQuery();
+            }
+        }
+
+        // A card the bureau issued before this run, registered as the upload task does it.
+        void RegisterOnServer(string ssid, string idno)
+        {
+            byte[] key = new byte[16], govKey = File.ReadAllBytes(dir + "/gov.key");
+            CDataHelper.GenerateKey128(key);
+            string xml = "<root><ssid>" + ssid + "</ssid><idno>" + idno + "</idno></root>", credential = "<root/>", aesKey = "";
+            CDataHelper.CDEEHelper(Encoding.Unicode.GetBytes(xml), key, govKey, ref xml, ref aesKey);
+            CDataHelper.CDEEHelper(Encoding.Unicode.GetBytes(credential), key, govKey, ref credential, ref aesKey);
+            Assert.Equal(36, new pridevia.task.ehr.upload.XmanWebService.IXman { Url = url + "IXman.asmx" }.Register(xml, credential, aesKey).Length);
         }
 
         string Put(string path, string text)
@@ -119,6 +137,27 @@ namespace Tests
 
             Assert.Equal("<report/>", File.ReadAllText(dir + "/reporthistory/sub/old_report.xml"));
             Assert.False(File.Exists(dir + "/reports/sub/old_report.xml"));
+        }
+
+        [Fact]
+        public void EachPatientIsMatchedToServerCardsAloneAndKeptWhenTheDatabaseFails()
+        {
+            RegisterOnServer("*C001", "330100199001011234"); // an old card of P1's
+            RegisterOnServer("Z002", "330100199202025678"); // P2's card, issued elsewhere
+            Hospital("INSERT INTO patient VALUES ('P2', 'C002', '330100199202025678', '李四', '2', '1992-02-02', '汉', '杭州', '', '', '');");
+            Put("/xman/P1/01/E100/event.xml", "<root><ssid>C001</ssid><event code='E100'>01</event><org code='ORG1'>一院</org></root>");
+            Put("/later/P2/01/E200/event.xml", "<root><ssid>C002</ssid><event code='E200'>01</event><org code='ORG1'>一院</org></root>"); // the later xman node: after P1
+
+            new EhrUpload().Execute();
+
+            Assert.Equal("*C001", File.ReadAllText(dir + "/xman/P1/ssid.txt"));
+            Assert.Equal("Z002", File.ReadAllText(dir + "/later/P2/ssid.txt"));
+            Assert.Equal(36, File.ReadAllText(dir + "/later/P2/01/E200/event.txt").Length);
+
+            Hospital("DROP TABLE patient");
+            string record = Put("/xman/P3/01/E300/0111/ehr3.xml", "<ehr/>");
+            new EhrUpload().Execute();
+            Assert.True(File.Exists(record)); // left for the next run, not taken for a patient without a card
         }
     }
 }

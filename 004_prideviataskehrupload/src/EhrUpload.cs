@@ -294,12 +294,10 @@ namespace pridevia.task.ehr.upload
                 return;
 			}
             
-			// An empty or missing key file is only logged. Execution continues, so the read below
-			// fails, and govPublicKey keeps whatever value an earlier run left in this static
-			// field.
 			if (string.IsNullOrEmpty(govPublicKeyFile) || !File.Exists(govPublicKeyFile))
 			{
 				hLog.WiterLog(folderName + "卫生局公钥配置有误，上传健康档案提前结束　\n govPublicKeyFile=" + govPublicKeyFile);
+				return;
 			}
 			try
 			{
@@ -721,9 +719,8 @@ namespace pridevia.task.ehr.upload
 
 							if (!result.ToLower().StartsWith("error"))
 							{
-                                // isOldSsid is an instance field that GetSSIDbyWeb sets but never
-                                // resets. After one patient is matched to a server-side card,
-                                // every later success in the same run is logged as "server card".
+                                // isOldSsid tells whether GetSSIDbyWeb matched this patient to a
+                                // server-side card.
                                 if (this.isOldSsid)
                                 {
                                     hLog.WiterLog(ER_REG_SUCCEED, this.folderName + " 使用服务端卡注册" + strSSID, strPatientID);
@@ -1253,7 +1250,7 @@ namespace pridevia.task.ehr.upload
 						string historyPath = xmlXman.Attributes["historypath"].Value;
 						double expday = Convert.ToDouble(xmlXman.Attributes["expday"].Value);
 						//防止空配置，引发删除活动数据和递归停不下来死机的异常情况
-                        if (!Directory.Exists(rootPath)) return;
+                        if (!Directory.Exists(rootPath)) continue;
 						
                         // A trailing backslash on both paths is needed so Replace swaps whole
                         // folder prefixes. It also lets CutPath produce a directory that the new
@@ -1327,7 +1324,7 @@ namespace pridevia.task.ehr.upload
 				try
 				{
 					strSql = strID2SSIDsql.Replace("{patient_id}", EscapeSql(strPatientID));
-					strSSID = DbHelperOleDb.GetSingle(strSql).ToString();
+					strSSID = Convert.ToString(DbHelperOleDb.GetSingle(strSql));
                     // The database result is cached in ssid.txt even when it is an empty string.
                     // The next call finds the file empty and queries the database again, so an
                     // empty cache never counts as a hit.
@@ -1336,7 +1333,7 @@ namespace pridevia.task.ehr.upload
 				catch (Exception ex)
 				{
 					hLog.WiterLog(ER_REG_FALSE, "数据库查询病人错误：" + ex.Message + "\r" + strSql, strPatientID);
-					strSSID = "";
+					return "";
 				}
 			}
 			// 假如确实找不到，则删除
@@ -1372,6 +1369,7 @@ namespace pridevia.task.ehr.upload
 		/// <returns>成功返回SSID; 失败返回空字符串</returns>
         private string GetSSIDbyWeb(string strPatient, string strSSIDPath, XmlNode node)
 		{
+			isOldSsid = false;
 			try
 			{
                 DataTable dtPatientInfo = DbHelperOleDb.GetDataTable(strID2PatientInfo.Replace("{patient_id}", EscapeSql(strPatient)), "pridevia_patient");
