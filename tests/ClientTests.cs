@@ -209,6 +209,8 @@ namespace Tests
         {
             SystemLog.WriteLog(3, 7, "P1", "E1", "opened record");
             Assert.Equal("3,7,opened record", Scalar("SELECT CATALOG || ',' || TYPE || ',' || DESC_T FROM PRIDEVIA_SYSTEM_LOG WHERE PATIENT_ID = 'P1'"));
+            System.Threading.Tasks.Parallel.For(0, 100, i => SystemLog.WriteLog(3, 7, "P2", "E" + i, "written at once")); // each row its own timestamp key
+            Assert.Equal(100L, Scalar("SELECT COUNT(*) FROM PRIDEVIA_SYSTEM_LOG WHERE PATIENT_ID = 'P2'"));
         }
     }
 }

@@ -13,6 +13,9 @@ namespace fentelor.sehr.client.comm
     /// </summary>
     public sealed class SystemLog
     {
+        private static readonly object s_lock = new object();
+        private static string s_strLastTime = "";
+
         /// <summary>
         /// 记录系统日志
         /// </summary>
@@ -25,14 +28,21 @@ namespace fentelor.sehr.client.comm
         {
             try
             {
-                // Sleeping a millisecond makes two back-to-back calls on this thread get different
-                // timestamps, since the key below has millisecond resolution.
-                Thread.Sleep(1);
+                // The timestamp is a 17-character sortable string, e.g. 20240105093015123 for
+                // 09:30:15.123 local time. It is the key, so calls of all threads take turns and
+                // each waits for a millisecond no other call has had.
+                string strTime;
+                lock ( s_lock )
+                {
+                    while ( ( strTime = DateTime.Now.ToString( "yyyyMMddHHmmssfff" ) ) == s_strLastTime )
+                    {
+                        Thread.Sleep(1);
+                    }
+                    s_strLastTime = strTime;
+                }
 
                 PrideviaDataSet.PRIDEVIA_SYSTEM_LOGDataTable logTable = new PrideviaDataSet.PRIDEVIA_SYSTEM_LOGDataTable();
-                // The timestamp is a 17-character sortable string, e.g. 20240105093015123 for
-                // 09:30:15.123 local time.
-                logTable.AddPRIDEVIA_SYSTEM_LOGRow( DateTime.Now.ToString( "yyyyMMddHHmmssfff" ), nCatalog, nType, strPatientID, strEventNo, strDesc );
+                logTable.AddPRIDEVIA_SYSTEM_LOGRow( strTime, nCatalog, nType, strPatientID, strEventNo, strDesc );
 
                 PRIDEVIA_SYSTEM_LOGTableAdapter adapter = new PRIDEVIA_SYSTEM_LOGTableAdapter();
                 // The row is in Added state, so Update inserts it.
