@@ -10,20 +10,21 @@ namespace Tests
     public class SettingsHelperTests
     {
         [Fact]
-        public void CreateSettingsLoadFromCurrentFolderAndSaveBesideTheProgram()
+        public void CreateSettingsLoadAndSaveBesideTheProgram()
         {
             string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
             string saved = Path.Combine(Application.StartupPath, "pridevia.task.ehr.create.dll.xml");
             string before = Environment.CurrentDirectory;
             try
             {
-                File.WriteAllText(Path.Combine(folder, "pridevia.task.ehr.create.dll.xml"), "<root><db conn=\"a\"/></root>");
+                File.WriteAllText(saved, "<root><db conn=\"a\"/></root>");
+                File.WriteAllText(Path.Combine(folder, "pridevia.task.ehr.create.dll.xml"), "<root/>");
                 Environment.CurrentDirectory = folder;
                 PrideviaXmlNodeHelper.LoadCreateXml();
                 ((XmlElement)PrideviaXmlNodeHelper.CreatDoc.SelectSingleNode("/root/db")).SetAttribute("conn", "b");
                 Assert.Equal("create.XML保存成功", PrideviaXmlNodeHelper.SaveCreateXml());
                 Assert.Contains("conn=\"b\"", File.ReadAllText(saved));
-                Assert.Throws<Exception>(() => PrideviaXmlNodeHelper.LoadUploadXml());
+                Assert.Throws<Exception>(() => PrideviaXmlNodeHelper.LoadUploadSingleXml());
             }
             finally
             {

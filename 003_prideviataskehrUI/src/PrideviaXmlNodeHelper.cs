@@ -15,9 +15,8 @@ namespace pridevia.task.ehr.UI
         private static string Uploadclasstype = "pridevia.task.ehr.upload.EhrUpload";
 
         /// <summary>
-        /// Save targets are absolute under the startup folder, while LoadCreateXml and
-        /// LoadUploadXml open bare file names relative to the current directory; the two match only
-        /// when the current directory is the startup folder.
+        /// The settings files are loaded from and saved to the startup folder, whatever the
+        /// current directory.
         /// </summary>
         private static string CreatePath = Application.StartupPath + "\\pridevia.task.ehr.create.dll.xml";
         private static string UploadPath = Application.StartupPath + "\\pridevia.task.ehr.upload.dll.xml";
@@ -31,8 +30,8 @@ namespace pridevia.task.ehr.UI
         private static XmlDocument _createDoc;
 
         /// <summary>
-        /// Lazy load on first read; a load failure throws and leaves _createDoc as an empty
-        /// document, so a later read returns that empty document without retrying.
+        /// Lazy load on first read; a load failure throws and leaves _createDoc null, so a later
+        /// read tries the load again.
         /// </summary>
         public static XmlDocument CreatDoc
         {
@@ -64,11 +63,11 @@ namespace pridevia.task.ehr.UI
             try
             {
                 _createDoc = new XmlDocument();
-                // Relative path, resolved against the current working directory.
-                _createDoc.Load("pridevia.task.ehr.create.dll.xml");
+                _createDoc.Load(CreatePath);
             }
             catch (Exception e)
             {
+                _createDoc = null;
                 // Only the inner message is kept; the original exception type and stack trace are
                 // lost.
                 throw new Exception(string.Format("载入 标准客户端create.XML文件 时出错. \r\n{0}", e.Message));
@@ -80,10 +79,11 @@ namespace pridevia.task.ehr.UI
             try
             {
                 _uploadDoc = new XmlDocument();
-                _uploadDoc.Load("pridevia.task.ehr.upload.dll.xml");
+                _uploadDoc.Load(UploadPath);
             }
             catch (Exception e)
             {
+                _uploadDoc = null;
                 throw new Exception(string.Format("载入 标准客户端upload.XML文件 时出错. \r\n{0}", e.Message));
             }
         }
@@ -132,8 +132,8 @@ namespace pridevia.task.ehr.UI
         private static XmlDocument _createSingleDoc;
 
         /// <summary>
-        /// Single-machine variants load from absolute startup-folder paths, unlike the shared
-        /// documents.
+        /// Single-machine variants load from absolute startup-folder paths, as the shared
+        /// documents do.
         /// </summary>
         public static XmlDocument CreateSingleDOc
         {
@@ -164,6 +164,7 @@ namespace pridevia.task.ehr.UI
             }
             catch (Exception e)
             {
+                _createSingleDoc = null;
                 throw new Exception(string.Format("载入 标准客户端create.XML文件 时出错. \r\n{0}", e.Message));
             }
         }
@@ -177,6 +178,7 @@ namespace pridevia.task.ehr.UI
             }
             catch (Exception e)
             {
+                _uploadSingleDoc = null;
                 // Message text names create.XML although this loads the upload file.
                 throw new Exception(string.Format("载入 标准客户端create.XML文件 时出错. \r\n{0}", e.Message));
             }
@@ -265,6 +267,7 @@ namespace pridevia.task.ehr.UI
             }
             catch (Exception e)
             {
+                _taskDoc = null;
                 throw new Exception(string.Format("载入 服务XML文件 时出错. \r\n{0}", e.Message));
             }
         }
