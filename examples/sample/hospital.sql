@@ -1,4 +1,4 @@
--- Sample hospital data, loaded after 006_fentelorsehrclientcomm/schema.sql. P1 has record files left from an
+-- Sample hospital data, loaded after fentelor.sehr.client.comm/schema.sql. P1 has record files left from an
 -- earlier run under data/xman; the create task writes the files of P2's and P3's events. No SSID is known to the
 -- server stand-in at start, so the upload task registers each patient through the web service.
 INSERT INTO PRIDEVIA_PATIENT (PATIENT_ID, NAME, SEX, BIRTHDAY, NATION, ID_NO, NATIVE, ADDRESS, POST, TELPHONE, SSID) VALUES

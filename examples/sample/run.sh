@@ -13,7 +13,7 @@ dir=${RUN_DIR:-/tmp/ehr-sample}
 port=${PORT:-2003}
 rm -rf "$dir" && mkdir -p "$dir" && cp -r "$sample/data/." "$sample"/*.xslt "$dir/"
 sed -i "s#{DIR}#$dir#g" "$dir/xman/P1/01/E100/0111/ehr1.htm"
-cat "$root/006_fentelorsehrclientcomm/schema.sql" "$sample/hospital.sql" | sqlite3 "$dir/hospital.db"
+cat "$root/fentelor.sehr.client.comm/schema.sql" "$sample/hospital.sql" | sqlite3 "$dir/hospital.db"
 [ -f "$host/PRIDEVIA_UI_LOG.db" ] || sqlite3 "$host/PRIDEVIA_UI_LOG.db" < "$root/pridevia.task.ehr.helpers/PRIDEVIA_UI_LOG.sql"
 for settings in pridevia.task.ehr.upload.dll.xml pridevia.task.ehr.create.dll.xml pridevia.task.ehr.create.dll.one.xml; do
   sed "s#{DIR}#$dir#g; s#{PORT}#$port#g" "$sample/$settings" > "$host/$settings"
