@@ -38,7 +38,7 @@ namespace fentelor.sehr.comm
 			csEncrypt.Write(byteData, 0, byteData.Length);
 			//结束流的加密操作
 			csEncrypt.FlushFinalBlock();
-			byteData = (msEncrypt.ToArray());
+			byteData = msEncrypt.ToArray();
 			csEncrypt.Close();
 		}
 		/// <summary>
@@ -57,7 +57,7 @@ namespace fentelor.sehr.comm
 			DES.IV = byteKey;
 			//判断对象用于解密的计算
 			System.Security.Cryptography.ICryptoTransform transform =
-				DES.CreateDecryptor(); ;
+				DES.CreateDecryptor();
 			//新建内存流存储解密数据
 			MemoryStream msDecrypt = new MemoryStream();
 			//建立以进行解密计算的CryptoStream
@@ -67,7 +67,7 @@ namespace fentelor.sehr.comm
 			//传入待解密数据
 			csDecrypt.Write(byteData, 0, byteData.Length);
 			csDecrypt.FlushFinalBlock();
-			byteData = (msDecrypt.ToArray());
+			byteData = msDecrypt.ToArray();
 			csDecrypt.Close();
 		}
 		/// <summary>
@@ -103,7 +103,7 @@ namespace fentelor.sehr.comm
 			DESEncryption DESD = new DESEncryption();
 			//使用默认的DES密钥解密数据
 			DESD.Decrypt(byteKey, ref data);
-			return (System.Text.Encoding.Unicode.GetString(data));
+			return System.Text.Encoding.Unicode.GetString(data);
 		}
 
 		//8字节的密钥
