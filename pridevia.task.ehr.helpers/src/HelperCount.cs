@@ -111,15 +111,12 @@ namespace pridevia.task.ehr.helpers
         {
             try
             {
-                string ftype;
-                foreach (string s in tSuccess.Keys)
+                foreach (string ftype in tSuccess.Keys)
                 {
-                    ftype = s;
                     WritetoDB(ftype,S_SUCCESS, tSuccess[ftype].ToString());
                 }
-                foreach (string s in tFail.Keys)
+                foreach (string ftype in tFail.Keys)
                 {
-                    ftype = s;
                     WritetoDB(ftype,S_FAIL, tFail[ftype].ToString());
                 }
             }
@@ -151,7 +148,7 @@ namespace pridevia.task.ehr.helpers
                         }
                         else
                         {
-                            tSuccess.Add(fileType, (int)1);
+                            tSuccess.Add(fileType, 1);
                         }
                         break;
 
@@ -162,7 +159,7 @@ namespace pridevia.task.ehr.helpers
                         }
                         else
                         {
-                            tFail.Add(fileType, (int)1);
+                            tFail.Add(fileType, 1);
                         }
                         break;
                     case Result.Total:
