@@ -25,8 +25,7 @@ namespace pridevia.task.ehr.helpers
 				{		
 					try 
 					{
-						int rows = cmd.ExecuteNonQuery();
-						return rows;
+						return cmd.ExecuteNonQuery();
 					} catch(Exception ex) 
 					{
 						// Rethrowing with only the message drops the original exception type and
@@ -79,8 +78,7 @@ namespace pridevia.task.ehr.helpers
 					// CommandBehavior.CloseConnection makes disposing the returned reader close
 					// the connection; the caller must dispose it or the connection stays open.
 					// Only a failed execute closes it here.
-					OleDbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-					return myReader;
+					return cmd.ExecuteReader(CommandBehavior.CloseConnection);
 				} catch (Exception ex) 
 				{
 					connection.Close();
@@ -186,7 +184,7 @@ namespace pridevia.task.ehr.helpers
 				{
 					// The DataTable name must match a real table name, since it is concatenated
 					// into the select text.
-					using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataSet.Tables[n].TableName.ToString(), connection)) 
+					using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataSet.Tables[n].TableName, connection)) 
 					{
 						try 
 						{
@@ -218,7 +216,7 @@ namespace pridevia.task.ehr.helpers
 			using (OleDbConnection connection = new OleDbConnection(connectionString)) 
 			{				
 				connection.Open();
-				using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataTable.TableName.ToString(), connection)) 
+				using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataTable.TableName, connection)) 
 				{
 					try 
 					{
