@@ -22,7 +22,7 @@ namespace pridevia.task.ehr.UI
         private static string UploadPath = Application.StartupPath + "\\pridevia.task.ehr.upload.dll.xml";
 
         private static string CreatePathSingle = Application.StartupPath + "\\pridevia.task.ehr.create.dll.one.xml";
-        private static string UploadPahtSingle = Application.StartupPath + "\\pridevia.task.ehr.upload.dll.one.xml";
+        private static string UploadPathSingle = Application.StartupPath + "\\pridevia.task.ehr.upload.dll.one.xml";
         #endregion
 
         #region create.xml()
@@ -174,7 +174,7 @@ namespace pridevia.task.ehr.UI
             try
             {
                 _uploadSingleDoc = new XmlDocument();
-                _uploadSingleDoc.Load(UploadPahtSingle);
+                _uploadSingleDoc.Load(UploadPathSingle);
             }
             catch (Exception e)
             {
