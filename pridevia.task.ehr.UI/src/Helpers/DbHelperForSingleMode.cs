@@ -21,16 +21,16 @@ namespace pridevia.task.ehr.UI.Helpers
             // every later DbHelperOleDb call.
             DbHelperOleDb.connectionString = m_connectString;
             DataTable dt = DbHelperOleDb.GetDataTable(SSID2PIDSQL(ssid,sql),"pridevia_patient");
-            string[] sarr = new string[dt.Rows.Count];
+            string[] pids = new string[dt.Rows.Count];
             int i = 0;
             foreach (DataRow dr in dt.Rows)
             {
                 // Only the first column of each row is kept, in query order; no rows gives an
                 // empty array.
-                sarr[i] = dr[0].ToString();
+                pids[i] = dr[0].ToString();
                 i++;
             }
-            return sarr;
+            return pids;
         }
 
 
