@@ -35,8 +35,7 @@ namespace pridevia.task.ehr.UI.Helpers
                 {
                     try
                     {
-                        int rows = cmd.ExecuteNonQuery();
-                        return rows;
+                        return cmd.ExecuteNonQuery();
                     }
                     catch (System.Exception E)
                     {
@@ -72,8 +71,7 @@ namespace pridevia.task.ehr.UI.Helpers
             OleDbCommand cmd = new OleDbCommand(SQLString, connection);
             try
             {
-                OleDbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                return myReader;
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (System.Exception E)
             {
@@ -132,16 +130,16 @@ namespace pridevia.task.ehr.UI.Helpers
             DataSet ds = new DataSet();
             // Only the shorter array's length is used; with 3 queries and 2 table names the third
             // query is skipped.
-            int index = ((SQLString.Length) < (TableName.Length)) ? (SQLString.Length) : (TableName.Length);
+            int count = ((SQLString.Length) < (TableName.Length)) ? (SQLString.Length) : (TableName.Length);
             //if SSQLString[] is 0, return nothing;
-            if (index > 0)
+            if (count > 0)
             {
                 using (OleDbConnection connection = new OleDbConnection(connectionString))
                 {
                     connection.Open();
                     // All queries share one open connection and fill one DataSet; a failing query
                     // throws away the tables already filled.
-                    for (int i = 0; i < index; i++)
+                    for (int i = 0; i < count; i++)
                     {
                         using (OleDbDataAdapter command = new OleDbDataAdapter(SQLString[i], connection))
                         {
@@ -287,7 +285,7 @@ namespace pridevia.task.ehr.UI.Helpers
                     {
                         // Table names are put straight into the SELECT the command builder reads,
                         // so each DataTable name must be an actual table name in the database.
-                        using (OleDbDataAdapter cmd = new OleDbDataAdapter("Select * from " + dataSet.Tables[j].TableName.ToString(), connection))
+                        using (OleDbDataAdapter cmd = new OleDbDataAdapter("Select * from " + dataSet.Tables[j].TableName, connection))
                         {
                             try
                             {
@@ -321,7 +319,7 @@ namespace pridevia.task.ehr.UI.Helpers
             using (OleDbConnection connection = new OleDbConnection(connectionString))
             {
                 connection.Open();
-                using (OleDbDataAdapter cmd = new OleDbDataAdapter("Select * from " + dataTable.TableName.ToString(), connection))
+                using (OleDbDataAdapter cmd = new OleDbDataAdapter("Select * from " + dataTable.TableName, connection))
                 {
                     try
                     {
