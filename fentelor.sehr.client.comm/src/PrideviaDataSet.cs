@@ -43,11 +43,11 @@ namespace fentelor.sehr.client.comm {
             private global::System.Data.DataColumn columnNOW_IN;
             private global::System.Data.DataColumn columnEMPTY_BED;
             
-            // Raised after the base events: j on changing, k on changed, l on deleting, m on deleted.
-            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler j;
-            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler k;
-            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler l;
-            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler m;
+            // Raised after the base events of the same kind (changing, changed, deleting, deleted).
+            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler PRIDEVIA_IN_DAILY_REPORTRowChanging;
+            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler PRIDEVIA_IN_DAILY_REPORTRowChanged;
+            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler PRIDEVIA_IN_DAILY_REPORTRowDeleting;
+            public event PRIDEVIA_IN_DAILY_REPORTRowChangeEventHandler PRIDEVIA_IN_DAILY_REPORTRowDeleted;
             
             public PRIDEVIA_IN_DAILY_REPORTDataTable() {
                 this.TableName = "PRIDEVIA_IN_DAILY_REPORT";
@@ -209,41 +209,42 @@ namespace fentelor.sehr.client.comm {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 // The base call runs first, so listeners on the standard DataTable events see the
-                // change before k is called. k is only called when it is non-null.
+                // change before PRIDEVIA_IN_DAILY_REPORTRowChanged is raised. It is only raised when
+                // it is non-null.
                 base.OnRowChanged(e);
-                if ((this.k != null)) {
+                if ((this.PRIDEVIA_IN_DAILY_REPORTRowChanged != null)) {
                     // A new event argument wraps the typed row and the action for each call.
-                    this.k(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
+                    this.PRIDEVIA_IN_DAILY_REPORTRowChanged(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                // Same order as in OnRowChanged. The base notification comes first, and j is
-                // called afterwards only when non-null.
+                // Same order as in OnRowChanged. The base notification comes first, and
+                // PRIDEVIA_IN_DAILY_REPORTRowChanging is raised afterwards only when non-null.
                 base.OnRowChanging(e);
-                if ((this.j != null)) {
-                    this.j(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
+                if ((this.PRIDEVIA_IN_DAILY_REPORTRowChanging != null)) {
+                    this.PRIDEVIA_IN_DAILY_REPORTRowChanging(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                // The base notification comes first, and m is called afterwards only when
-                // non-null.
+                // The base notification comes first, and PRIDEVIA_IN_DAILY_REPORTRowDeleted is
+                // raised afterwards only when non-null.
                 base.OnRowDeleted(e);
-                if ((this.m != null)) {
-                    this.m(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
+                if ((this.PRIDEVIA_IN_DAILY_REPORTRowDeleted != null)) {
+                    this.PRIDEVIA_IN_DAILY_REPORTRowDeleted(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                // The base notification comes first, and l is called afterwards only when
-                // non-null.
+                // The base notification comes first, and PRIDEVIA_IN_DAILY_REPORTRowDeleting is
+                // raised afterwards only when non-null.
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
+                if ((this.PRIDEVIA_IN_DAILY_REPORTRowDeleting != null)) {
+                    this.PRIDEVIA_IN_DAILY_REPORTRowDeleting(this, new PRIDEVIA_IN_DAILY_REPORTRowChangeEvent(((PRIDEVIA_IN_DAILY_REPORTRow)(e.Row)), e.Action));
                 }
             }
             
