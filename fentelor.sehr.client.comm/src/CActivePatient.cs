@@ -294,35 +294,35 @@ namespace fentelor.sehr.client.comm
             // movedept, indiagnosis and outdiagnosis are always written, even when empty. Rows
             // appear in the order the adapters return them.
             xw.WriteStartElement("movedept");
-            foreach (PrideviaDataSet.PRIDEVIA_MOVE_DEPTRow mt in tbl_movedept)
+            foreach (PrideviaDataSet.PRIDEVIA_MOVE_DEPTRow move in tbl_movedept)
             {
                 xw.WriteStartElement("dept");
-                xw.WriteAttributeString("id", mt.DEPT_CODE);
-                xw.WriteAttributeString("time", mt.MOVE_DATE.ToString ());
-                xw.WriteAttributeString("bed", mt.IsBEDNull()?"":mt.BED);
-                xw.WriteString(mt.DEPT_NAME);
+                xw.WriteAttributeString("id", move.DEPT_CODE);
+                xw.WriteAttributeString("time", move.MOVE_DATE.ToString ());
+                xw.WriteAttributeString("bed", move.IsBEDNull()?"":move.BED);
+                xw.WriteString(move.DEPT_NAME);
                 xw.WriteEndElement();
             }
             xw.WriteEndElement();
 
             xw.WriteStartElement("indiagnosis");
-            foreach (PrideviaDataSet.PRIDEVIA_INDEPT_DIAGNOSISRow dt1 in tbl_indiagnosis)
+            foreach (PrideviaDataSet.PRIDEVIA_INDEPT_DIAGNOSISRow indiag in tbl_indiagnosis)
             {
                 xw.WriteStartElement("item");
-                xw.WriteAttributeString("icd", dt1.IsICDNull() ? "" : dt1.ICD);
-                xw.WriteString(dt1.IsDIAGNOSISNull() ? "" : dt1.DIAGNOSIS);
+                xw.WriteAttributeString("icd", indiag.IsICDNull() ? "" : indiag.ICD);
+                xw.WriteString(indiag.IsDIAGNOSISNull() ? "" : indiag.DIAGNOSIS);
                 xw.WriteEndElement();
             }
             xw.WriteEndElement();
 
             xw.WriteStartElement("outdiagnosis");
-            foreach (PrideviaDataSet.PRIDEVIA_OUTDEPT_DIAGNOSISRow dt2 in tbl_outdiagnosis)
+            foreach (PrideviaDataSet.PRIDEVIA_OUTDEPT_DIAGNOSISRow outdiag in tbl_outdiagnosis)
             {
                 xw.WriteStartElement("item");
-                xw.WriteAttributeString("icd", dt2.IsICDNull() ? "" : dt2.ICD);
-                xw.WriteAttributeString("result", dt2.IsRESULTNull() ? "" : dt2.RESULT.ToString());
-                xw.WriteAttributeString("prop", dt2.IsPROPERTYNull() ? "" : dt2.PROPERTY.ToString());
-                xw.WriteString(dt2.IsDIAGNOSISNull() ? "" : dt2.DIAGNOSIS);
+                xw.WriteAttributeString("icd", outdiag.IsICDNull() ? "" : outdiag.ICD);
+                xw.WriteAttributeString("result", outdiag.IsRESULTNull() ? "" : outdiag.RESULT.ToString());
+                xw.WriteAttributeString("prop", outdiag.IsPROPERTYNull() ? "" : outdiag.PROPERTY.ToString());
+                xw.WriteString(outdiag.IsDIAGNOSISNull() ? "" : outdiag.DIAGNOSIS);
                 xw.WriteEndElement();
             }
             xw.WriteEndElement();
@@ -404,8 +404,7 @@ namespace fentelor.sehr.client.comm
                 {
                     using (TextReader tr = new StreamReader(strFilename))
                     {
-                        string s = tr.ReadToEnd();
-                        strHtml = s;
+                        strHtml = tr.ReadToEnd();
                     }
                 }
                 else
@@ -422,8 +421,7 @@ namespace fentelor.sehr.client.comm
                 {
                     using (TextReader tr = new StreamReader(strFilename))
                     {
-                        string s = tr.ReadToEnd();
-                        strXml = s;
+                        strXml = tr.ReadToEnd();
                     }
                 }
                 else

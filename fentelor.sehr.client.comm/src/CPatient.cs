@@ -120,11 +120,11 @@ namespace fentelor.sehr.client.comm
                 }
                 if (m_patient_DataTable.Rows.Count <= 0)
                 {
-                    throw new EHRException("没有检索到相关的病人记录", "CPatient.Patient_DataTable ; ID = " + m_patientid, (byte[])null);
+                    throw new EHRException("没有检索到相关的病人记录", "CPatient.Patient_DataTable ; ID = " + m_patientid, null);
                 }
                 if (m_patient_DataTable.Rows.Count > 1)
                 {
-                    throw new EHRException("检索到多条相关的病人记录", "CPatient.Patient_DataTable ; ID = " + m_patientid, (byte[])null);
+                    throw new EHRException("检索到多条相关的病人记录", "CPatient.Patient_DataTable ; ID = " + m_patientid, null);
                 }
                 return m_patient_DataTable;
             }
