@@ -100,8 +100,7 @@ namespace fentelor.sehr.client.comm
                 }
                 else
                 {
-                    DateTime dt = Convert.ToDateTime(o);
-                    return dt.Date;
+                    return Convert.ToDateTime(o).Date;
                 }
             }
             set
@@ -212,17 +211,17 @@ namespace fentelor.sehr.client.comm
         {
             get
             {
-                object o = Registry.GetValue(s_strSubKey+ "\\weeklytime", "week", null);
-                if (o == null) o = 0;
-                object o1 = Registry.GetValue(s_strSubKey + "\\weeklytime", "time", null);
-                if (o1 == null ) 
-                    o1 = new TimeSpan();
-                WeeklyTimeSpan s = new WeeklyTimeSpan();
-                s.nWeek = (int)o;
+                object oWeek = Registry.GetValue(s_strSubKey+ "\\weeklytime", "week", null);
+                if (oWeek == null) oWeek = 0;
+                object oTime = Registry.GetValue(s_strSubKey + "\\weeklytime", "time", null);
+                if (oTime == null ) 
+                    oTime = new TimeSpan();
+                WeeklyTimeSpan weekly = new WeeklyTimeSpan();
+                weekly.nWeek = (int)oWeek;
                 // A missing time becomes an empty TimeSpan, whose text "00:00:00" parses as
                 // midnight.
-                s.timeSpan = Convert.ToDateTime(o1.ToString()).TimeOfDay;
-                return s;
+                weekly.timeSpan = Convert.ToDateTime(oTime.ToString()).TimeOfDay;
+                return weekly;
             }
             set
             {
@@ -239,15 +238,15 @@ namespace fentelor.sehr.client.comm
         {
             get
             {
-                object o = Registry.GetValue(s_strSubKey + "\\monthlytime", "day", null);
-                if (o == null) o = 0;
-                object o1 = Registry.GetValue(s_strSubKey + "\\monthlytime", "time", null);
-                if (o1 == null)
-                    o1 = new TimeSpan();
-                MonthlyTimeSpan s = new MonthlyTimeSpan();
-                s.nDay = (int)o;
-                s.timeSpan = Convert.ToDateTime(o1.ToString()).TimeOfDay;
-                return s;
+                object oDay = Registry.GetValue(s_strSubKey + "\\monthlytime", "day", null);
+                if (oDay == null) oDay = 0;
+                object oTime = Registry.GetValue(s_strSubKey + "\\monthlytime", "time", null);
+                if (oTime == null)
+                    oTime = new TimeSpan();
+                MonthlyTimeSpan monthly = new MonthlyTimeSpan();
+                monthly.nDay = (int)oDay;
+                monthly.timeSpan = Convert.ToDateTime(oTime.ToString()).TimeOfDay;
+                return monthly;
             }
             set
             {
