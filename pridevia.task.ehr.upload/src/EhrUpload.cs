@@ -617,17 +617,14 @@ namespace pridevia.task.ehr.upload
 
         private string RequestSingelEvent(string filePath)
         {
-            string errorXml = "";
+            string strAESKey = "";
             
             string strRequestXml = System.IO.File.ReadAllText(filePath);
             byte[] AESKey = new byte[16];
             CDataHelper.GenerateKey128(AESKey);
-            CDataHelper.CDEEHelper(m_converter.GetBytes(strRequestXml), AESKey, govPublicKey, ref strRequestXml, ref errorXml);
-            // The second argument carries the encrypted AES key produced by CDEEHelper, despite
-            // the variable's name.
-            string result = webXman.RequestEvent(strRequestXml, errorXml);
-
-            return result;
+            CDataHelper.CDEEHelper(m_converter.GetBytes(strRequestXml), AESKey, govPublicKey, ref strRequestXml, ref strAESKey);
+            // The second argument carries the encrypted AES key produced by CDEEHelper.
+            return webXman.RequestEvent(strRequestXml, strAESKey);
         }
 
         /// <summary>
@@ -930,7 +927,7 @@ namespace pridevia.task.ehr.upload
 
 			string[] splitPath = new string[] { "\\", "/" };
 			// 加密文档所需变量
-			string strCredential = "";
+			string strAESKey = "";
 			byte[] AESKey = new byte[16];
 			CDataHelper.GenerateKey128(AESKey);
 			// 文档数据
@@ -1008,10 +1005,10 @@ namespace pridevia.task.ehr.upload
 
                 #endregion
 
-				// Both payloads are encrypted with the same AES key, so the single credential
-				// value produced by the second call belongs to both.
-				CDataHelper.CDEEHelper(m_converter.GetBytes(strHtml), AESKey, govPublicKey, ref strHtml, ref strCredential);
-				CDataHelper.CDEEHelper(m_converter.GetBytes(strDocumentXml), AESKey, govPublicKey, ref strDocumentXml, ref strCredential);
+				// Both payloads are encrypted with the same AES key, so the single encrypted key
+				// produced by the second call belongs to both.
+				CDataHelper.CDEEHelper(m_converter.GetBytes(strHtml), AESKey, govPublicKey, ref strHtml, ref strAESKey);
+				CDataHelper.CDEEHelper(m_converter.GetBytes(strDocumentXml), AESKey, govPublicKey, ref strDocumentXml, ref strAESKey);
 
 				string ssid = "";
 				ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
@@ -1023,7 +1020,7 @@ namespace pridevia.task.ehr.upload
                 // through FixedEvent. That can rewrite ssid.txt or delete the patient directory.
                 ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                 if (ssid == "") return;
-                result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strCredential);
+                result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strAESKey);
 
 				// Error 10002 is handled by dropping the cached event.txt and asking for a fresh
 				// event number. The archive is then retried once only.
@@ -1034,7 +1031,7 @@ namespace pridevia.task.ehr.upload
 					if (strTruthEventNO == "") return;
                     ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                     if (ssid == "") return;
-                    result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strCredential);
+                    result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strAESKey);
 				}
 
 				// "Record exceeds limit" is counted as a success, so the files are deleted and not
