@@ -794,8 +794,8 @@ namespace pridevia.task.ehr.upload
 									// "event.xml" becomes "event.txt" in the same folder. That is
 									// where GetEventbyText later looks for the cached event
 									// number.
-									string strEventID = filePath.Substring(0, filePath.Length - 3) + "txt";
-									System.IO.File.WriteAllText(strEventID, strEventNO);
+									string strEventTxtPath = filePath.Substring(0, filePath.Length - 3) + "txt";
+									System.IO.File.WriteAllText(strEventTxtPath, strEventNO);
 									// 最后删除xml文件
 									System.IO.File.Delete(filePath);
 									this.successFileCount++;
@@ -932,14 +932,14 @@ namespace pridevia.task.ehr.upload
 			CDataHelper.GenerateKey128(AESKey);
 			// 文档数据
             string strDocumentXml="";
-            string strDocumentId = "";
+            string strXmlPath = "";
             string strHtmlPath = "";
             string strHtml = "";
             if (filePath.EndsWith("xml"))//处理xml开头的门诊住院文件,用xml替换htm
             {
 			    strDocumentXml = File.ReadAllText(filePath);
 			    strHtml = "";
-			    strDocumentId = filePath;
+			    strXmlPath = filePath;
                 strHtmlPath = filePath.Substring(0, filePath.Length - 3) + "htm";//将xml替换为htm
                 if (File.Exists(strHtmlPath))
                 {
@@ -948,11 +948,11 @@ namespace pridevia.task.ehr.upload
             }
             else if (filePath.EndsWith("htm"))
             {
-                strDocumentId = filePath.Substring(0, filePath.Length - 3) + "xml";//将htm替换为xml
+                strXmlPath = filePath.Substring(0, filePath.Length - 3) + "xml";//将htm替换为xml
                 strHtmlPath = filePath;
                 // An .htm whose .xml sibling still exists is left for the .xml pass, which sends
                 // both together. Otherwise the same document would be sent twice.
-                if (File.Exists(strDocumentId))
+                if (File.Exists(strXmlPath))
                 {
                     //已经处理过，如果html文件不删除，则htm文件就会被反复处理
                     return;
@@ -971,14 +971,14 @@ namespace pridevia.task.ehr.upload
 				string[] arrayPath = filePath.Split(splitPath, StringSplitOptions.None);
 				string strDocType = HelperPath.GetItem(arrayPath, 2);
 				// Path levels are counted from the end. Level 2 is the document-type folder, level
-				// 3 the event-number folder, and level 4 the document-ID folder. event.txt and
+				// 3 the event-number folder, and level 4 the event-type folder. event.txt and
 				// event.xml sit in the event folder, and ssid.txt sits in the patient folder above
 				// it.
 				string strEventPath = HelperPath.CutPath(arrayPath, 2) + "event.txt";
 				string strEventPathXml = HelperPath.CutPath(arrayPath, 2) + "event.xml";
 				string strSSIDPath = HelperPath.CutPath(arrayPath, 4) + "ssid.txt";
 				string strEventNO = HelperPath.GetItem(arrayPath, 3);
-				string DocumentID = HelperPath.GetItem(arrayPath, 4);
+				string strEventType = HelperPath.GetItem(arrayPath, 4);
 				string result = "error";
 				
                 #region 处理图象
@@ -1013,7 +1013,7 @@ namespace pridevia.task.ehr.upload
 				string ssid = "";
 				ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                 if (ssid == "") return;
-				string strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, DocumentID);
+				string strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, strEventType);
                 if (strTruthEventNO == "") return;
 
                 // The SSID is read again because GetEventbyText may re-register the patient
@@ -1027,7 +1027,7 @@ namespace pridevia.task.ehr.upload
 				if (result.ToLower().StartsWith("error:10002"))
 				{
 					// 向健康档案平台申请事件号
-					strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, DocumentID, true);
+					strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, strEventType, true);
 					if (strTruthEventNO == "") return;
                     ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                     if (ssid == "") return;
@@ -1039,9 +1039,9 @@ namespace pridevia.task.ehr.upload
 				if (result.ToLower().StartsWith("ok") || result.IndexOf("添加健康档案时出错, 记录超过设定值") >= 0)
 				{
 					this.hCount.FileCount(strDocType, HelperCount.Result.Success);
-					if (File.Exists(strDocumentId))
+					if (File.Exists(strXmlPath))
 					{
-						File.Delete(strDocumentId);
+						File.Delete(strXmlPath);
 					}
 					if (File.Exists(strHtmlPath))
 					{
@@ -1105,7 +1105,7 @@ namespace pridevia.task.ehr.upload
             string strCredential = GetCredential(node);
             CDataHelper.CDEEHelper(m_converter.GetBytes(strCredential), AESKey, govPublicKey, ref strCredential, ref strAESKey);
             string strDocumentXml = File.ReadAllText(filePath);
-            string strDocumentId = filePath;
+            string strXmlPath = filePath;
 
             try
             {
@@ -1122,9 +1122,9 @@ namespace pridevia.task.ehr.upload
                 if (result.ToLower().StartsWith("ok") || result.IndexOf("更新身份证号时出错, 记录超过设定值") >= 0)
                 {
                     this.hCount.FileCount("xman.xml", HelperCount.Result.Success);
-                    if (File.Exists(strDocumentId))
+                    if (File.Exists(strXmlPath))
                     {
-                        File.Delete(strDocumentId);
+                        File.Delete(strXmlPath);
                     }
                 }
                 else
