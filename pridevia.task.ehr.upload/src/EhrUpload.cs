@@ -1437,9 +1437,9 @@ namespace pridevia.task.ehr.upload
                 }
                 #endregion
 
-                string strCaseString = "<?xml version=\"1.0\" ?>\r\n<root version=\"1.0.0000.0\">\r\n    <ssid>{0}</ssid>" + tempDoc + "\r\n    <name>{1}</name>\r\n    <sex>{2}</sex>\r\n    <birthday>{3}</birthday>\r\n    <nation>{4}</nation>\r\n    <idno>{5}</idno>\r\n    <native>{6}</native>\r\n    <address>{7}</address>\r\n    <post>{8}</post>\r\n    <telphone>{9}</telphone>\r\n    <photo></photo>\r\n    <work></work>\r\n    <email></email>\r\n    <notes></notes>\r\n    <archive>1</archive>\r\n</root>";
+                string strRegisterXmlBase = "<?xml version=\"1.0\" ?>\r\n<root version=\"1.0.0000.0\">\r\n    <ssid>{0}</ssid>" + tempDoc + "\r\n    <name>{1}</name>\r\n    <sex>{2}</sex>\r\n    <birthday>{3}</birthday>\r\n    <nation>{4}</nation>\r\n    <idno>{5}</idno>\r\n    <native>{6}</native>\r\n    <address>{7}</address>\r\n    <post>{8}</post>\r\n    <telphone>{9}</telphone>\r\n    <photo></photo>\r\n    <work></work>\r\n    <email></email>\r\n    <notes></notes>\r\n    <archive>1</archive>\r\n</root>";
 
-                string strReturnValue = string.Format(strCaseString, dtPatientInfo.Rows[0]["ssid"] != null ? dtPatientInfo.Rows[0]["ssid"].ToString() : "",
+                string strRegisterXml = string.Format(strRegisterXmlBase, dtPatientInfo.Rows[0]["ssid"] != null ? dtPatientInfo.Rows[0]["ssid"].ToString() : "",
                     dtPatientInfo.Rows[0]["name"] != null ? dtPatientInfo.Rows[0]["name"].ToString() : "",
                     dtPatientInfo.Rows[0]["sex"] != null ? dtPatientInfo.Rows[0]["sex"].ToString() : "",
                     dtPatientInfo.Rows[0]["birthday"] != null ? dtPatientInfo.Rows[0]["birthday"].ToString() : "",
@@ -1449,16 +1449,16 @@ namespace pridevia.task.ehr.upload
                     dtPatientInfo.Rows[0]["address"] != null ? dtPatientInfo.Rows[0]["address"].ToString() : "",
                     dtPatientInfo.Rows[0]["post"] != null ? dtPatientInfo.Rows[0]["post"].ToString() : "",
                     dtPatientInfo.Rows[0]["telphone"] != null ? dtPatientInfo.Rows[0]["telphone"].ToString() : "");//若无卡，创建的时候SSID是空
-                string strReturnValue_bak = strReturnValue;
-                CDataHelper.CDEEHelper(m_converter.GetBytes(strReturnValue), AESKey, govPublicKey, ref strReturnValue, ref strAESkey);
-                string res1 = webXman.Register(strReturnValue, strCredential, strAESkey);
-                if (res1.ToLower().StartsWith("error:10001"))
+                string strRegisterXml_bak = strRegisterXml;
+                CDataHelper.CDEEHelper(m_converter.GetBytes(strRegisterXml), AESKey, govPublicKey, ref strRegisterXml, ref strAESkey);
+                string result = webXman.Register(strRegisterXml, strCredential, strAESkey);
+                if (result.ToLower().StartsWith("error:10001"))
                 {
-                    string strss_old = strssid;
+                    string strLocalSsid = strssid;
                     // The server reply has the form "error:10001:<ssid>". Skipping the
                     // 11-character prefix plus the separator leaves the SSID already registered
                     // for this person.
-                    strssid = res1.Substring("error:10001".Length + 1);
+                    strssid = result.Substring("error:10001".Length + 1);
                     string strOldssid = strssid;
 
                     // The card is swapped only when the server's SSID starts with "*", or when the
@@ -1466,24 +1466,24 @@ namespace pridevia.task.ehr.upload
                     // kept so uploads can still proceed.
                     if (strssid.StartsWith("*") || (node.Attributes["changessid"] != null && node.Attributes["changessid"].Value == "true"))
                     {
-                        res1 = webXman.ChangeSSID(strOldssid, strss_old, strCredential, strAESkey);
-                        if (res1.StartsWith("error"))
+                        result = webXman.ChangeSSID(strOldssid, strLocalSsid, strCredential, strAESkey);
+                        if (result.StartsWith("error"))
                         {
                             strssid = strOldssid;
-                            hLog.WiterLog(ER_REG_FALSE, this.folderName + "GetSSIDbyWeb 换*字头卡错误:" + res1, strSSIDPath);
+                            hLog.WiterLog(ER_REG_FALSE, this.folderName + "GetSSIDbyWeb 换*字头卡错误:" + result, strSSIDPath);
                         }
                         else
                         {
-                            strssid = strss_old;
+                            strssid = strLocalSsid;
                         }
                     }
                     File.WriteAllText(strSSIDPath, strssid);
                     return strssid;
                 }
-                else if (res1.ToLower().StartsWith("error") || res1.Length != GUIDLength)
+                else if (result.ToLower().StartsWith("error") || result.Length != GUIDLength)
                 {
-                    hLog.WiterLog(ER_REG_FALSE, this.folderName + string.Format("[市民注册结果] 忽略此人 {0}.无法GETSSIDbyWEB", res1), strPatient);
-                    hLog.WiterLog(ER_REG_FALSE, strReturnValue_bak, strPatient);
+                    hLog.WiterLog(ER_REG_FALSE, this.folderName + string.Format("[市民注册结果] 忽略此人 {0}.无法GETSSIDbyWEB", result), strPatient);
+                    hLog.WiterLog(ER_REG_FALSE, strRegisterXml_bak, strPatient);
                     return "";
                 }
                 else
@@ -1683,11 +1683,11 @@ namespace pridevia.task.ehr.upload
             if (xml.Length == 0)
                 return "";
 
-            XmlDocument dom2 = new XmlDocument();
-            dom2.XmlResolver = null;
-            dom2.LoadXml(xml);
+            XmlDocument dom = new XmlDocument();
+            dom.XmlResolver = null;
+            dom.LoadXml(xml);
 
-            XmlNodeList imglist = dom2.SelectNodes("//image/src");
+            XmlNodeList imglist = dom.SelectNodes("//image/src");
             byte[] imgdata;
             string imgsdata;
             foreach (XmlNode node in imglist)
@@ -1697,7 +1697,7 @@ namespace pridevia.task.ehr.upload
                 node.InnerText = imgsdata;
             }
 
-            return dom2.OuterXml;
+            return dom.OuterXml;
             #endregion
         }
         /// <summary>
@@ -1786,10 +1786,10 @@ namespace pridevia.task.ehr.upload
 
 
                 DateTime date = Convert.ToDateTime(xn.Attributes["lastruntime"].Value);
-                int num=Convert.ToInt32(xn.Attributes["step"].Value);
+                int step=Convert.ToInt32(xn.Attributes["step"].Value);
                 //如果已经过time时间 
                 TimeSpan ts;
-                DateTime dt = date.Date.AddDays(num);
+                DateTime dt = date.Date.AddDays(step);
                 dt = dt.AddSeconds(1);
                 ts = dt.Subtract(System.DateTime.Now);
                 if (ts.TotalHours <= 0)
