@@ -31,8 +31,7 @@ namespace pridevia.task.ehr.upload
                 {
                     try
                     {
-                        int rows = cmd.ExecuteNonQuery();
-                        return rows;
+                        return cmd.ExecuteNonQuery();
                     }
                     catch (System.Exception E)
                     {
@@ -95,8 +94,7 @@ namespace pridevia.task.ehr.upload
                 {
                     // CommandBehavior.CloseConnection ties the connection to the reader, so the
                     // caller must close or dispose the reader to release the connection.
-                    OleDbDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                    return rdr;
+                    return cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 }
                 catch (System.Exception E)
                 {
@@ -216,7 +214,7 @@ namespace pridevia.task.ehr.upload
 					{
                         // The command builder derives INSERT, UPDATE and DELETE from this select,
                         // so each DataTable's TableName must name a table in the database.
-                        using (OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + dataSet.Tables[i].TableName.ToString(), connection))
+                        using (OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + dataSet.Tables[i].TableName, connection))
 						{
 							try
 							{
@@ -256,7 +254,7 @@ namespace pridevia.task.ehr.upload
 			{
 				connection.Open();
 
-                using (OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + dataTable.TableName.ToString(), connection))
+                using (OleDbDataAdapter da = new OleDbDataAdapter("Select * from " + dataTable.TableName, connection))
 				{
 					try
 					{

@@ -833,7 +833,6 @@ namespace pridevia.task.ehr.upload
 		/// <param name="node"></param>
 		private void UploadEhr(XmlNode node)
 		{
-			string[] splitPath = new string[] { "\\", "/" };
 			XmlNodeList xmlXmans;
 			try
 			{
@@ -846,10 +845,10 @@ namespace pridevia.task.ehr.upload
 
                         if (!this.IsEnoughTime(xmlXman))
                         {
-                            hLog.WiterLog(this.folderName + string.Format("退出节点path:{0}.lastruntime:{1}.step:{2}.",xmlXman.Attributes["path"].Value.ToString(),xmlXman.Attributes["lastruntime"].Value.ToString(),xmlXman.Attributes["step"].Value.ToString()));
+                            hLog.WiterLog(this.folderName + string.Format("退出节点path:{0}.lastruntime:{1}.step:{2}.",xmlXman.Attributes["path"].Value,xmlXman.Attributes["lastruntime"].Value,xmlXman.Attributes["step"].Value));
                             continue;
                         }
-                        hLog.WiterLog(this.folderName + string.Format("进入节点path:{0}.lastruntime:{1}.step:{2}.", xmlXman.Attributes["path"].Value.ToString(), xmlXman.Attributes["lastruntime"]!=null?xmlXman.Attributes["lastruntime"].Value.ToString():"", xmlXman.Attributes["step"]!=null?xmlXman.Attributes["step"].Value.ToString():""));
+                        hLog.WiterLog(this.folderName + string.Format("进入节点path:{0}.lastruntime:{1}.step:{2}.", xmlXman.Attributes["path"].Value, xmlXman.Attributes["lastruntime"]!=null?xmlXman.Attributes["lastruntime"].Value:"", xmlXman.Attributes["step"]!=null?xmlXman.Attributes["step"].Value:""));
 
 						string rootPath = xmlXman.Attributes["path"].Value;
 						string rootLastItem = HelperPath.GetItem(rootPath, 1);

@@ -50,11 +50,11 @@ namespace pridevia.task.ehr.upload
             switch (_pt)
             {
                 case PathType.EventXml:
-                    return parts[parts.Length - 4].ToString();
+                    return parts[parts.Length - 4];
                 case PathType.EHRXml:
-                    return parts[parts.Length - 5].ToString();
+                    return parts[parts.Length - 5];
                 case PathType.XmanXml:
-                    return parts[parts.Length - 2].ToString();
+                    return parts[parts.Length - 2];
                 default:
                     throw new Exception("未定义的路径类别");
             }
@@ -78,8 +78,7 @@ namespace pridevia.task.ehr.upload
 
         public static string CutPath(string Path, int CutItemNumber)
         {
-            string strPath = Path;
-            string[] parts = strPath.Split(separator, StringSplitOptions.None);
+            string[] parts = Path.Split(separator, StringSplitOptions.None);
             string returnpath = "";
             // Keeps all but the last CutItemNumber segments, each followed by a backslash. For
             // example, "a\b\c\d\e" cut by 3 gives "a\b\"; a leading root "\" or "/" stays "\".
@@ -102,8 +101,7 @@ namespace pridevia.task.ehr.upload
 
         public static string GetItem(string path, int CutItemNumber)
         {
-            string strPath = path;
-            string[] parts = strPath.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = path.Split(separator, StringSplitOptions.RemoveEmptyEntries);
             // CutItemNumber counts from the end: 1 is the last segment.
             return parts[parts.Length - CutItemNumber];
         }
