@@ -617,17 +617,14 @@ namespace pridevia.task.ehr.upload
 
         private string RequestSingelEvent(string filePath)
         {
-            string errorXml = "";
+            string strAESKey = "";
             
             string strRequestXml = System.IO.File.ReadAllText(filePath);
             byte[] AESKey = new byte[16];
             CDataHelper.GenerateKey128(AESKey);
-            CDataHelper.CDEEHelper(m_converter.GetBytes(strRequestXml), AESKey, govPublicKey, ref strRequestXml, ref errorXml);
-            // The second argument carries the encrypted AES key produced by CDEEHelper, despite
-            // the variable's name.
-            string result = webXman.RequestEvent(strRequestXml, errorXml);
-
-            return result;
+            CDataHelper.CDEEHelper(m_converter.GetBytes(strRequestXml), AESKey, govPublicKey, ref strRequestXml, ref strAESKey);
+            // The second argument carries the encrypted AES key produced by CDEEHelper.
+            return webXman.RequestEvent(strRequestXml, strAESKey);
         }
 
         /// <summary>
@@ -797,8 +794,8 @@ namespace pridevia.task.ehr.upload
 									// "event.xml" becomes "event.txt" in the same folder. That is
 									// where GetEventbyText later looks for the cached event
 									// number.
-									string strEventID = filePath.Substring(0, filePath.Length - 3) + "txt";
-									System.IO.File.WriteAllText(strEventID, strEventNO);
+									string strEventTxtPath = filePath.Substring(0, filePath.Length - 3) + "txt";
+									System.IO.File.WriteAllText(strEventTxtPath, strEventNO);
 									// 最后删除xml文件
 									System.IO.File.Delete(filePath);
 									this.successFileCount++;
@@ -836,7 +833,6 @@ namespace pridevia.task.ehr.upload
 		/// <param name="node"></param>
 		private void UploadEhr(XmlNode node)
 		{
-			string[] splitPath = new string[] { "\\", "/" };
 			XmlNodeList xmlXmans;
 			try
 			{
@@ -849,10 +845,10 @@ namespace pridevia.task.ehr.upload
 
                         if (!this.IsEnoughTime(xmlXman))
                         {
-                            hLog.WiterLog(this.folderName + string.Format("退出节点path:{0}.lastruntime:{1}.step:{2}.",xmlXman.Attributes["path"].Value.ToString(),xmlXman.Attributes["lastruntime"].Value.ToString(),xmlXman.Attributes["step"].Value.ToString()));
+                            hLog.WiterLog(this.folderName + string.Format("退出节点path:{0}.lastruntime:{1}.step:{2}.",xmlXman.Attributes["path"].Value,xmlXman.Attributes["lastruntime"].Value,xmlXman.Attributes["step"].Value));
                             continue;
                         }
-                        hLog.WiterLog(this.folderName + string.Format("进入节点path:{0}.lastruntime:{1}.step:{2}.", xmlXman.Attributes["path"].Value.ToString(), xmlXman.Attributes["lastruntime"]!=null?xmlXman.Attributes["lastruntime"].Value.ToString():"", xmlXman.Attributes["step"]!=null?xmlXman.Attributes["step"].Value.ToString():""));
+                        hLog.WiterLog(this.folderName + string.Format("进入节点path:{0}.lastruntime:{1}.step:{2}.", xmlXman.Attributes["path"].Value, xmlXman.Attributes["lastruntime"]!=null?xmlXman.Attributes["lastruntime"].Value:"", xmlXman.Attributes["step"]!=null?xmlXman.Attributes["step"].Value:""));
 
 						string rootPath = xmlXman.Attributes["path"].Value;
 						string rootLastItem = HelperPath.GetItem(rootPath, 1);
@@ -930,19 +926,19 @@ namespace pridevia.task.ehr.upload
 
 			string[] splitPath = new string[] { "\\", "/" };
 			// 加密文档所需变量
-			string strCredential = "";
+			string strAESKey = "";
 			byte[] AESKey = new byte[16];
 			CDataHelper.GenerateKey128(AESKey);
 			// 文档数据
             string strDocumentXml="";
-            string strDocumentId = "";
+            string strXmlPath = "";
             string strHtmlPath = "";
             string strHtml = "";
             if (filePath.EndsWith("xml"))//处理xml开头的门诊住院文件,用xml替换htm
             {
 			    strDocumentXml = File.ReadAllText(filePath);
 			    strHtml = "";
-			    strDocumentId = filePath;
+			    strXmlPath = filePath;
                 strHtmlPath = filePath.Substring(0, filePath.Length - 3) + "htm";//将xml替换为htm
                 if (File.Exists(strHtmlPath))
                 {
@@ -951,11 +947,11 @@ namespace pridevia.task.ehr.upload
             }
             else if (filePath.EndsWith("htm"))
             {
-                strDocumentId = filePath.Substring(0, filePath.Length - 3) + "xml";//将htm替换为xml
+                strXmlPath = filePath.Substring(0, filePath.Length - 3) + "xml";//将htm替换为xml
                 strHtmlPath = filePath;
                 // An .htm whose .xml sibling still exists is left for the .xml pass, which sends
                 // both together. Otherwise the same document would be sent twice.
-                if (File.Exists(strDocumentId))
+                if (File.Exists(strXmlPath))
                 {
                     //已经处理过，如果html文件不删除，则htm文件就会被反复处理
                     return;
@@ -974,14 +970,14 @@ namespace pridevia.task.ehr.upload
 				string[] arrayPath = filePath.Split(splitPath, StringSplitOptions.None);
 				string strDocType = HelperPath.GetItem(arrayPath, 2);
 				// Path levels are counted from the end. Level 2 is the document-type folder, level
-				// 3 the event-number folder, and level 4 the document-ID folder. event.txt and
+				// 3 the event-number folder, and level 4 the event-type folder. event.txt and
 				// event.xml sit in the event folder, and ssid.txt sits in the patient folder above
 				// it.
 				string strEventPath = HelperPath.CutPath(arrayPath, 2) + "event.txt";
 				string strEventPathXml = HelperPath.CutPath(arrayPath, 2) + "event.xml";
 				string strSSIDPath = HelperPath.CutPath(arrayPath, 4) + "ssid.txt";
 				string strEventNO = HelperPath.GetItem(arrayPath, 3);
-				string DocumentID = HelperPath.GetItem(arrayPath, 4);
+				string strEventType = HelperPath.GetItem(arrayPath, 4);
 				string result = "error";
 				
                 #region 处理图象
@@ -1008,33 +1004,33 @@ namespace pridevia.task.ehr.upload
 
                 #endregion
 
-				// Both payloads are encrypted with the same AES key, so the single credential
-				// value produced by the second call belongs to both.
-				CDataHelper.CDEEHelper(m_converter.GetBytes(strHtml), AESKey, govPublicKey, ref strHtml, ref strCredential);
-				CDataHelper.CDEEHelper(m_converter.GetBytes(strDocumentXml), AESKey, govPublicKey, ref strDocumentXml, ref strCredential);
+				// Both payloads are encrypted with the same AES key, so the single encrypted key
+				// produced by the second call belongs to both.
+				CDataHelper.CDEEHelper(m_converter.GetBytes(strHtml), AESKey, govPublicKey, ref strHtml, ref strAESKey);
+				CDataHelper.CDEEHelper(m_converter.GetBytes(strDocumentXml), AESKey, govPublicKey, ref strDocumentXml, ref strAESKey);
 
 				string ssid = "";
 				ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                 if (ssid == "") return;
-				string strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, DocumentID);
+				string strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, strEventType);
                 if (strTruthEventNO == "") return;
 
                 // The SSID is read again because GetEventbyText may re-register the patient
                 // through FixedEvent. That can rewrite ssid.txt or delete the patient directory.
                 ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                 if (ssid == "") return;
-                result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strCredential);
+                result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strAESKey);
 
 				// Error 10002 is handled by dropping the cached event.txt and asking for a fresh
 				// event number. The archive is then retried once only.
 				if (result.ToLower().StartsWith("error:10002"))
 				{
 					// 向健康档案平台申请事件号
-					strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, DocumentID, true);
+					strTruthEventNO = GetEventbyText(strPatientID, ssid, strEventNO, strEventPath, strEventType, true);
 					if (strTruthEventNO == "") return;
                     ssid = GetSSIDbyText(strPatientID, strSSIDPath, false);
                     if (ssid == "") return;
-                    result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strCredential);
+                    result = webXman.Archive(ssid, strTruthEventNO, strDocType, strHtml, strDocumentXml, strAESKey);
 				}
 
 				// "Record exceeds limit" is counted as a success, so the files are deleted and not
@@ -1042,9 +1038,9 @@ namespace pridevia.task.ehr.upload
 				if (result.ToLower().StartsWith("ok") || result.IndexOf("添加健康档案时出错, 记录超过设定值") >= 0)
 				{
 					this.hCount.FileCount(strDocType, HelperCount.Result.Success);
-					if (File.Exists(strDocumentId))
+					if (File.Exists(strXmlPath))
 					{
-						File.Delete(strDocumentId);
+						File.Delete(strXmlPath);
 					}
 					if (File.Exists(strHtmlPath))
 					{
@@ -1108,7 +1104,7 @@ namespace pridevia.task.ehr.upload
             string strCredential = GetCredential(node);
             CDataHelper.CDEEHelper(m_converter.GetBytes(strCredential), AESKey, govPublicKey, ref strCredential, ref strAESKey);
             string strDocumentXml = File.ReadAllText(filePath);
-            string strDocumentId = filePath;
+            string strXmlPath = filePath;
 
             try
             {
@@ -1125,9 +1121,9 @@ namespace pridevia.task.ehr.upload
                 if (result.ToLower().StartsWith("ok") || result.IndexOf("更新身份证号时出错, 记录超过设定值") >= 0)
                 {
                     this.hCount.FileCount("xman.xml", HelperCount.Result.Success);
-                    if (File.Exists(strDocumentId))
+                    if (File.Exists(strXmlPath))
                     {
-                        File.Delete(strDocumentId);
+                        File.Delete(strXmlPath);
                     }
                 }
                 else
@@ -1440,9 +1436,9 @@ namespace pridevia.task.ehr.upload
                 }
                 #endregion
 
-                string strCaseString = "<?xml version=\"1.0\" ?>\r\n<root version=\"1.0.0000.0\">\r\n    <ssid>{0}</ssid>" + tempDoc + "\r\n    <name>{1}</name>\r\n    <sex>{2}</sex>\r\n    <birthday>{3}</birthday>\r\n    <nation>{4}</nation>\r\n    <idno>{5}</idno>\r\n    <native>{6}</native>\r\n    <address>{7}</address>\r\n    <post>{8}</post>\r\n    <telphone>{9}</telphone>\r\n    <photo></photo>\r\n    <work></work>\r\n    <email></email>\r\n    <notes></notes>\r\n    <archive>1</archive>\r\n</root>";
+                string strRegisterXmlBase = "<?xml version=\"1.0\" ?>\r\n<root version=\"1.0.0000.0\">\r\n    <ssid>{0}</ssid>" + tempDoc + "\r\n    <name>{1}</name>\r\n    <sex>{2}</sex>\r\n    <birthday>{3}</birthday>\r\n    <nation>{4}</nation>\r\n    <idno>{5}</idno>\r\n    <native>{6}</native>\r\n    <address>{7}</address>\r\n    <post>{8}</post>\r\n    <telphone>{9}</telphone>\r\n    <photo></photo>\r\n    <work></work>\r\n    <email></email>\r\n    <notes></notes>\r\n    <archive>1</archive>\r\n</root>";
 
-                string strReturnValue = string.Format(strCaseString, dtPatientInfo.Rows[0]["ssid"] != null ? dtPatientInfo.Rows[0]["ssid"].ToString() : "",
+                string strRegisterXml = string.Format(strRegisterXmlBase, dtPatientInfo.Rows[0]["ssid"] != null ? dtPatientInfo.Rows[0]["ssid"].ToString() : "",
                     dtPatientInfo.Rows[0]["name"] != null ? dtPatientInfo.Rows[0]["name"].ToString() : "",
                     dtPatientInfo.Rows[0]["sex"] != null ? dtPatientInfo.Rows[0]["sex"].ToString() : "",
                     dtPatientInfo.Rows[0]["birthday"] != null ? dtPatientInfo.Rows[0]["birthday"].ToString() : "",
@@ -1452,16 +1448,16 @@ namespace pridevia.task.ehr.upload
                     dtPatientInfo.Rows[0]["address"] != null ? dtPatientInfo.Rows[0]["address"].ToString() : "",
                     dtPatientInfo.Rows[0]["post"] != null ? dtPatientInfo.Rows[0]["post"].ToString() : "",
                     dtPatientInfo.Rows[0]["telphone"] != null ? dtPatientInfo.Rows[0]["telphone"].ToString() : "");//若无卡，创建的时候SSID是空
-                string strReturnValue_bak = strReturnValue;
-                CDataHelper.CDEEHelper(m_converter.GetBytes(strReturnValue), AESKey, govPublicKey, ref strReturnValue, ref strAESkey);
-                string res1 = webXman.Register(strReturnValue, strCredential, strAESkey);
-                if (res1.ToLower().StartsWith("error:10001"))
+                string strRegisterXml_bak = strRegisterXml;
+                CDataHelper.CDEEHelper(m_converter.GetBytes(strRegisterXml), AESKey, govPublicKey, ref strRegisterXml, ref strAESkey);
+                string result = webXman.Register(strRegisterXml, strCredential, strAESkey);
+                if (result.ToLower().StartsWith("error:10001"))
                 {
-                    string strss_old = strssid;
+                    string strLocalSsid = strssid;
                     // The server reply has the form "error:10001:<ssid>". Skipping the
                     // 11-character prefix plus the separator leaves the SSID already registered
                     // for this person.
-                    strssid = res1.Substring("error:10001".Length + 1);
+                    strssid = result.Substring("error:10001".Length + 1);
                     string strOldssid = strssid;
 
                     // The card is swapped only when the server's SSID starts with "*", or when the
@@ -1469,24 +1465,24 @@ namespace pridevia.task.ehr.upload
                     // kept so uploads can still proceed.
                     if (strssid.StartsWith("*") || (node.Attributes["changessid"] != null && node.Attributes["changessid"].Value == "true"))
                     {
-                        res1 = webXman.ChangeSSID(strOldssid, strss_old, strCredential, strAESkey);
-                        if (res1.StartsWith("error"))
+                        result = webXman.ChangeSSID(strOldssid, strLocalSsid, strCredential, strAESkey);
+                        if (result.StartsWith("error"))
                         {
                             strssid = strOldssid;
-                            hLog.WiterLog(ER_REG_FALSE, this.folderName + "GetSSIDbyWeb 换*字头卡错误:" + res1, strSSIDPath);
+                            hLog.WiterLog(ER_REG_FALSE, this.folderName + "GetSSIDbyWeb 换*字头卡错误:" + result, strSSIDPath);
                         }
                         else
                         {
-                            strssid = strss_old;
+                            strssid = strLocalSsid;
                         }
                     }
                     File.WriteAllText(strSSIDPath, strssid);
                     return strssid;
                 }
-                else if (res1.ToLower().StartsWith("error") || res1.Length != GUIDLength)
+                else if (result.ToLower().StartsWith("error") || result.Length != GUIDLength)
                 {
-                    hLog.WiterLog(ER_REG_FALSE, this.folderName + string.Format("[市民注册结果] 忽略此人 {0}.无法GETSSIDbyWEB", res1), strPatient);
-                    hLog.WiterLog(ER_REG_FALSE, strReturnValue_bak, strPatient);
+                    hLog.WiterLog(ER_REG_FALSE, this.folderName + string.Format("[市民注册结果] 忽略此人 {0}.无法GETSSIDbyWEB", result), strPatient);
+                    hLog.WiterLog(ER_REG_FALSE, strRegisterXml_bak, strPatient);
                     return "";
                 }
                 else
@@ -1686,11 +1682,11 @@ namespace pridevia.task.ehr.upload
             if (xml.Length == 0)
                 return "";
 
-            XmlDocument dom2 = new XmlDocument();
-            dom2.XmlResolver = null;
-            dom2.LoadXml(xml);
+            XmlDocument dom = new XmlDocument();
+            dom.XmlResolver = null;
+            dom.LoadXml(xml);
 
-            XmlNodeList imglist = dom2.SelectNodes("//image/src");
+            XmlNodeList imglist = dom.SelectNodes("//image/src");
             byte[] imgdata;
             string imgsdata;
             foreach (XmlNode node in imglist)
@@ -1700,7 +1696,7 @@ namespace pridevia.task.ehr.upload
                 node.InnerText = imgsdata;
             }
 
-            return dom2.OuterXml;
+            return dom.OuterXml;
             #endregion
         }
         /// <summary>
@@ -1789,10 +1785,10 @@ namespace pridevia.task.ehr.upload
 
 
                 DateTime date = Convert.ToDateTime(xn.Attributes["lastruntime"].Value);
-                int num=Convert.ToInt32(xn.Attributes["step"].Value);
+                int step=Convert.ToInt32(xn.Attributes["step"].Value);
                 //如果已经过time时间 
                 TimeSpan ts;
-                DateTime dt = date.Date.AddDays(num);
+                DateTime dt = date.Date.AddDays(step);
                 dt = dt.AddSeconds(1);
                 ts = dt.Subtract(System.DateTime.Now);
                 if (ts.TotalHours <= 0)
