@@ -261,12 +261,10 @@ namespace pridevia.task.ehr.create
 
             //检测DB节点
             XmlNodeList xmlNodeList = xmlDoc.SelectNodes("//db");
-            XmlNode xmlNode;
             DateTime dtRun;
             int intStep;
-            foreach (object obj in xmlNodeList)
+            foreach (XmlNode xmlNode in xmlNodeList)
             {
-                xmlNode = (XmlNode)obj;
                 #region 检测
 
                 dtRun = DateTime.Now;
@@ -331,9 +329,8 @@ namespace pridevia.task.ehr.create
             //创建新记录
             #region   检测
 
-            foreach (object obj in xmlNodeList)
+            foreach (XmlNode xmlNode in xmlNodeList)
             {
-                xmlNode = (XmlNode)obj;
                 if (xmlNode.Attributes["name"] == null)
                 {
                     xmlAttr = xmlNode.OwnerDocument.CreateAttribute("name");
@@ -357,9 +354,8 @@ namespace pridevia.task.ehr.create
             //检测File
             xmlNodeList = xmlDoc.SelectNodes("//file");
             #region   检测
-            foreach (object obj in xmlNodeList)
+            foreach (XmlNode xmlNode in xmlNodeList)
             {
-                xmlNode = (XmlNode)obj;
                 if (xmlNode.Attributes["xslt"] == null)
                 {
                     xmlAttr = xmlNode.OwnerDocument.CreateAttribute("xslt");
