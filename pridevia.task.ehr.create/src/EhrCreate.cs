@@ -170,8 +170,6 @@ namespace pridevia.task.ehr.create
                     UpdateUsedStatus("true");
                     try
                     {
-                        string tmpStatus = htThreadIsUsed[System.Reflection.Assembly.GetExecutingAssembly().Location].ToString();
-
                         DateTime tmpEndTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
                         hLog = new HelperLog(tmpEndTime, HelperLog.LogType.Create);
                         hCount = new HelperCount(tmpEndTime, HelperCount.LogType.Create);
@@ -183,13 +181,13 @@ namespace pridevia.task.ehr.create
                         string strEndDLLPath = "";
                         strEndDLLPath = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("pridevia.task.ehr.create.dll", strDLLFileName);
 
-                        object refObj1;
-                        System.Reflection.Assembly ramAssembly = System.Reflection.Assembly.LoadFile(strEndDLLPath);
-                        Type typeLoadClass = ramAssembly.GetType("pridevia.task.ehr.upload.EhrUpload", true);
+                        object uploadTask;
+                        System.Reflection.Assembly uploadAssembly = System.Reflection.Assembly.LoadFile(strEndDLLPath);
+                        Type typeLoadClass = uploadAssembly.GetType("pridevia.task.ehr.upload.EhrUpload", true);
                         System.Reflection.MethodInfo myMethodInfo = typeLoadClass.GetMethod("Execute");
                         object[] myParams = new object[] { };
-                        refObj1 = ramAssembly.CreateInstance("pridevia.task.ehr.upload.EhrUpload");
-                        myMethodInfo.Invoke(refObj1, myParams);
+                        uploadTask = uploadAssembly.CreateInstance("pridevia.task.ehr.upload.EhrUpload");
+                        myMethodInfo.Invoke(uploadTask, myParams);
                     }
                     finally
                     {
