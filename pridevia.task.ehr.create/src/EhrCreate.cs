@@ -634,9 +634,9 @@ namespace pridevia.task.ehr.create
                 else
                 {
                     //有模板
-                    XmlDocument xmlTmp2 = new XmlDocument();
-                    xmlTmp2.LoadXml(Comm.FixSpecialChar(xmlTmp.OuterXml));
-                    resultFileText = XmlTransform(xmlTmp2, strXslt);
+                    XmlDocument xmlTmpXslt = new XmlDocument();
+                    xmlTmpXslt.LoadXml(Comm.FixSpecialChar(xmlTmp.OuterXml));
+                    resultFileText = XmlTransform(xmlTmpXslt, strXslt);
                 }
 
                 if (!string.IsNullOrEmpty(strPath))
