@@ -829,7 +829,7 @@ namespace pridevia.task.ehr.create
         #endregion
 
         #region timeEqual
-        private bool timeEqual(DateTime dtRun, DateTime EndTime, string timeUnit)
+        private bool timeEqual(DateTime dtRun, DateTime endTime, string timeUnit)
         {
             switch (timeUnit)
             {
@@ -837,42 +837,42 @@ namespace pridevia.task.ehr.create
                 case "Y":
                 case "y":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/01/01 00:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/01/01 00:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/01/01 00:00:00"));
                     break;
                 case "月":
                 case "M":
                 case "m":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/01 00:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/01 00:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/01 00:00:00"));
                     break;
                 case "日":
                 case "天":
                 case "D":
                 case "d":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd 00:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd 00:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd 00:00:00"));
                     break;
                 case "时":
                 case "小时":
                 case "H":
                 case "h":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd hh:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd hh:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd hh:00:00"));
                     break;
                 case "分":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd hh:mm:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd hh:mm:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd hh:mm:00"));
                     break;
                 case "秒":
                 case "S":
                 case "s":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd hh:mm:ss"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd hh:mm:ss"));
                     break;
             }
 
 
-            if (dtRun > EndTime)
+            if (dtRun > endTime)
             {
                 return true;
             }
