@@ -30,8 +30,7 @@ namespace pridevia.task.ehr.create
 				{
                     try
                     {
-                        int rows = cmd.ExecuteNonQuery();
-                        return rows;
+                        return cmd.ExecuteNonQuery();
                     }
                     catch (Exception E)
                     {
@@ -95,8 +94,7 @@ namespace pridevia.task.ehr.create
 			{
 				// CloseConnection makes closing the reader also close the connection, so the
 				// caller must dispose the reader or the connection stays open.
-				OleDbDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-				return myReader;
+				return cmd.ExecuteReader(CommandBehavior.CloseConnection);
 			}
 			catch(Exception E)
 			{
@@ -246,7 +244,7 @@ namespace pridevia.task.ehr.create
                         // DataTable's TableName must match a real table whose key columns are
                         // selected; the command builder needs a primary key to form update and
                         // delete commands.
-                        using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataSet.Tables[i].TableName.ToString(), connection))
+                        using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataSet.Tables[i].TableName, connection))
                         {
                             try
                             {
@@ -282,7 +280,7 @@ namespace pridevia.task.ehr.create
             using (OleDbConnection connection = new OleDbConnection(connectionString))
             {
                 connection.Open();
-                using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataTable.TableName.ToString(), connection))
+                using (OleDbDataAdapter command = new OleDbDataAdapter("Select * from " + dataTable.TableName, connection))
                 {
                     try
                     {
