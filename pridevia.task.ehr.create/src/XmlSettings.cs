@@ -12,7 +12,7 @@ namespace pridevia.task.ehr.create
     public class XmlSettings
     {
         private static string s_configFilePath = Assembly.GetExecutingAssembly().Location + ".xml";
-        private static string s_configFilePath2 = Assembly.GetExecutingAssembly().Location + ".one.xml";
+        private static string s_configFilePathSingle = Assembly.GetExecutingAssembly().Location + ".one.xml";
         /// <summary>
         /// 任务Config
         /// </summary>
@@ -42,19 +42,19 @@ namespace pridevia.task.ehr.create
             get
             {
 
-                XmlDocument config = (XmlDocument)HttpRuntime.Cache[s_configFilePath2];
+                XmlDocument config = (XmlDocument)HttpRuntime.Cache[s_configFilePathSingle];
                 if (config == null)
                 {
                     config = new XmlDocument();
-                    config.Load(s_configFilePath2);
-                    HttpRuntime.Cache.Insert(s_configFilePath2, config, new CacheDependency(s_configFilePath2), System.DateTime.MaxValue, TimeSpan.FromHours(2));
+                    config.Load(s_configFilePathSingle);
+                    HttpRuntime.Cache.Insert(s_configFilePathSingle, config, new CacheDependency(s_configFilePathSingle), System.DateTime.MaxValue, TimeSpan.FromHours(2));
 
                 }
                 return config;
             }
             set
             {
-                value.Save(s_configFilePath2);
+                value.Save(s_configFilePathSingle);
             }
         }
     }
