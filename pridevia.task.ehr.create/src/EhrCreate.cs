@@ -170,8 +170,6 @@ namespace pridevia.task.ehr.create
                     UpdateUsedStatus("true");
                     try
                     {
-                        string tmpStatus = htThreadIsUsed[System.Reflection.Assembly.GetExecutingAssembly().Location].ToString();
-
                         DateTime tmpEndTime = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, DateTime.Now.Hour, DateTime.Now.Minute, 0);
                         hLog = new HelperLog(tmpEndTime, HelperLog.LogType.Create);
                         hCount = new HelperCount(tmpEndTime, HelperCount.LogType.Create);
@@ -183,13 +181,13 @@ namespace pridevia.task.ehr.create
                         string strEndDLLPath = "";
                         strEndDLLPath = System.Reflection.Assembly.GetExecutingAssembly().Location.Replace("pridevia.task.ehr.create.dll", strDLLFileName);
 
-                        object refObj1;
-                        System.Reflection.Assembly ramAssembly = System.Reflection.Assembly.LoadFile(strEndDLLPath);
-                        Type typeLoadClass = ramAssembly.GetType("pridevia.task.ehr.upload.EhrUpload", true);
+                        object uploadTask;
+                        System.Reflection.Assembly uploadAssembly = System.Reflection.Assembly.LoadFile(strEndDLLPath);
+                        Type typeLoadClass = uploadAssembly.GetType("pridevia.task.ehr.upload.EhrUpload", true);
                         System.Reflection.MethodInfo myMethodInfo = typeLoadClass.GetMethod("Execute");
                         object[] myParams = new object[] { };
-                        refObj1 = ramAssembly.CreateInstance("pridevia.task.ehr.upload.EhrUpload");
-                        myMethodInfo.Invoke(refObj1, myParams);
+                        uploadTask = uploadAssembly.CreateInstance("pridevia.task.ehr.upload.EhrUpload");
+                        myMethodInfo.Invoke(uploadTask, myParams);
                     }
                     finally
                     {
@@ -261,12 +259,10 @@ namespace pridevia.task.ehr.create
 
             //检测DB节点
             XmlNodeList xmlNodeList = xmlDoc.SelectNodes("//db");
-            XmlNode xmlNode;
             DateTime dtRun;
             int intStep;
-            foreach (object obj in xmlNodeList)
+            foreach (XmlNode xmlNode in xmlNodeList)
             {
-                xmlNode = (XmlNode)obj;
                 #region 检测
 
                 dtRun = DateTime.Now;
@@ -331,9 +327,8 @@ namespace pridevia.task.ehr.create
             //创建新记录
             #region   检测
 
-            foreach (object obj in xmlNodeList)
+            foreach (XmlNode xmlNode in xmlNodeList)
             {
-                xmlNode = (XmlNode)obj;
                 if (xmlNode.Attributes["name"] == null)
                 {
                     xmlAttr = xmlNode.OwnerDocument.CreateAttribute("name");
@@ -357,9 +352,8 @@ namespace pridevia.task.ehr.create
             //检测File
             xmlNodeList = xmlDoc.SelectNodes("//file");
             #region   检测
-            foreach (object obj in xmlNodeList)
+            foreach (XmlNode xmlNode in xmlNodeList)
             {
-                xmlNode = (XmlNode)obj;
                 if (xmlNode.Attributes["xslt"] == null)
                 {
                     xmlAttr = xmlNode.OwnerDocument.CreateAttribute("xslt");
@@ -640,9 +634,9 @@ namespace pridevia.task.ehr.create
                 else
                 {
                     //有模板
-                    XmlDocument xmlTmp2 = new XmlDocument();
-                    xmlTmp2.LoadXml(Comm.FixSpecialChar(xmlTmp.OuterXml));
-                    resultFileText = XmlTransform(xmlTmp2, strXslt);
+                    XmlDocument xmlTmpXslt = new XmlDocument();
+                    xmlTmpXslt.LoadXml(Comm.FixSpecialChar(xmlTmp.OuterXml));
+                    resultFileText = XmlTransform(xmlTmpXslt, strXslt);
                 }
 
                 if (!string.IsNullOrEmpty(strPath))
@@ -835,7 +829,7 @@ namespace pridevia.task.ehr.create
         #endregion
 
         #region timeEqual
-        private bool timeEqual(DateTime dtRun, DateTime EndTime, string timeUnit)
+        private bool timeEqual(DateTime dtRun, DateTime endTime, string timeUnit)
         {
             switch (timeUnit)
             {
@@ -843,42 +837,42 @@ namespace pridevia.task.ehr.create
                 case "Y":
                 case "y":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/01/01 00:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/01/01 00:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/01/01 00:00:00"));
                     break;
                 case "月":
                 case "M":
                 case "m":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/01 00:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/01 00:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/01 00:00:00"));
                     break;
                 case "日":
                 case "天":
                 case "D":
                 case "d":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd 00:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd 00:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd 00:00:00"));
                     break;
                 case "时":
                 case "小时":
                 case "H":
                 case "h":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd hh:00:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd hh:00:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd hh:00:00"));
                     break;
                 case "分":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd hh:mm:00"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd hh:mm:00"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd hh:mm:00"));
                     break;
                 case "秒":
                 case "S":
                 case "s":
                     dtRun = Convert.ToDateTime(dtRun.ToString("yyyy/MM/dd hh:mm:ss"));
-                    EndTime = Convert.ToDateTime(EndTime.ToString("yyyy/MM/dd hh:mm:ss"));
+                    endTime = Convert.ToDateTime(endTime.ToString("yyyy/MM/dd hh:mm:ss"));
                     break;
             }
 
 
-            if (dtRun > EndTime)
+            if (dtRun > endTime)
             {
                 return true;
             }
